@@ -1,0 +1,7 @@
+namespace DALINFCTool.Source.Common.Constant
+{
+    public class ProjectConfigComponentConstant
+    {
+
+    }
+}
