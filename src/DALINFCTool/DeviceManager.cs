@@ -1,4 +1,3 @@
-using DALINFCTool.Source.Device.Callbacks;
 using DALINFCTool.Source.Device.Enums;
 using DALINFCTool.Source.Device.Handle;
 using DALINFCTool.Source.Device.Models;

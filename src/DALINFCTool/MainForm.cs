@@ -464,7 +464,7 @@ namespace DALINFCTool
                 {
                     string id = (string)
                         this.ProductDataGridView.Rows[e.RowIndex].Cells[0].Value;
-                    Response<object> response = ProductManager.Instance.DeleteById(id);
+                    Response<string> response = ProductManager.Instance.DeleteById(id);
                     if (response.IsSuccess())
                     {
                         ProductDataInit();

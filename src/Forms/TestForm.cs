@@ -365,7 +365,7 @@ namespace DALINFCTool.Source.Forms
                     }
 
                     // 3. 保存图片
-                    bitmap.Save("gamut.png", ImageFormat.Png);
+                    bitmap.Save("gamut.png", System.Drawing.Imaging.ImageFormat.Png);
                 }
             }
         }

@@ -1,20 +1,8 @@
-using DALINFCTool.Command.Base;
 using DALINFCTool.Command.Enums;
-using DALINFCTool.Command.Lib;
 using DALINFCTool.Source.Common.Constant;
 using DALINFCTool.Source.Device;
-using DALINFCTool.Source.Dialogs;
-using DALINFCTool.Source.DTO;
-using DALINFCTool.Source.Helpers;
 using DALINFCTool.Source.Models;
-using DALINFCTool.Source.Models.Command;
-using DALINFCTool.Source.Models.ControlComponent;
-using DALINFCTool.Source.Models.Services;
-using DALINFCTool.Source.Models.Type;
-using DALINFCTool.Source.Notification;
 using DALINFCTool.Source.Utils;
-using DALINFCTool.Source.UtilsHandler;
-using DALINFCTool.Source.UtilsHardware;
 using System.Windows.Forms;
 
 namespace DALINFCTool.Source.Forms

@@ -1,4 +1,3 @@
-using DALINFCTool.Source.Model;
 using System.Drawing;
 using System.Text.Encodings.Web;
 using System.Text.Json;

@@ -2,9 +2,6 @@ using System.Drawing;
 using System.Security.Cryptography;
 using System.Threading;
 using System.Windows.Forms;
-using DALINFCTool.Source.Class;
-using DALINFCTool.Source.Entity;
-using DALINFCTool.Source.Util;
 using Timer = System.Windows.Forms.Timer;
 
 namespace DALINFCTool.Source.Forms;

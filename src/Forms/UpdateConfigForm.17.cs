@@ -1,11 +1,3 @@
-using DALINFCTool.Source.Forms.FormsGlobal;
-using DALINFCTool.Source.Forms.FormsGlobal.OtherForm;
-using DALINFCTool.Source.SolroVoDLL;
-using NfcAccess;
-using OBIDISC4NET_API;
-using OxyPlot;
-using OxyPlot.Axes;
-using OxyPlot.Series;
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -55,11 +47,7 @@ namespace DALINFCTool.Source.Forms
             this.TurnoffVoltageSlider.Size = new System.Drawing.Size(420, 50);
             this.TurnoffVoltageSlider.SliderHeight = 4;
             this.TurnoffVoltageSlider.SliderWidth = 200;
-            this.TurnoffVoltageSlider.StepSize = new decimal(new int[] {
-        1,
-        0,
-        0,
-        0});
+            this.TurnoffVoltageSlider.StepSize = 1;
             this.TurnoffVoltageSlider.TabIndex = 54;
             this.TurnoffVoltageSlider.TabStop = false;
             this.TurnoffVoltageSlider.ThumbSize = 20;

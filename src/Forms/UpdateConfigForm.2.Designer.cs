@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using DALINFCTool.Source.Entity;
 
 namespace DALINFCTool.Source.Forms
 {

@@ -1,17 +1,8 @@
-using DaliTool;
 using DALINFCTool.Command;
-using DALINFCTool.Command.Constants;
 using DALINFCTool.Command.Enums;
-using DALINFCTool.Source.Beans;
 using DALINFCTool.Source.Models;
-using DALINFCTool.Source.UI.Dialog.Confirm;
-using DALINFCTool.Source.UI.Dialog.Info;
 using DALINFCTool.Source.UI.NumericUpDown;
 using DALINFCTool.Source.UI.Slider;
-using DALINFCTool.Source.UI.Switch;
-using DALINFCTool.Source.UI.Table.GroupTable;
-using DALINFCTool.Source.UI.Table.SceneTable;
-using DALINFCTool.Source.UI.VO;
 using DALINFCTool.Source.Utils;
 using System;
 using System.Collections.Generic;
@@ -20,8 +11,6 @@ using System.Linq;
 using System.Text.Json;
 using System.Windows.Forms;
 using static DALINFCTool.Source.Utils.NFCParameterTypeUtils;
-using DALINFCTool.Source.Manager;
-using DALINFCTool.Source.Dao.Entity;
 
 namespace DALINFCTool.Source.Forms
 {

@@ -1,22 +1,9 @@
-using DALINFCTool.Source.Bean;
-using DALINFCTool.Source.Databases;
-using DALINFCTool.Source.Dialogs;
 using DALINFCTool.Source.Models;
-using DALINFCTool.Source.Serialization.Adapters;
 using DALINFCTool.Source.UI.NumbericUpDown;
-using DALINFCTool.Source.UI.Scrollbar;
-using DALINFCTool.Source.UI.Switch;
-using DALINFCTool.Source.UI.Table;
 using DALINFCTool.Source.Utils;
-using IntelliDimm_Light;
-using OxyPlot;
-using OxyPlot.Axes;
-using OxyPlot.Series;
-using OxyPlot.WindowsForms;
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
 using static System.Net.Mime.MediaTypeNames;
-using NumberDisplayPanel = DALINFCTool.Source.UI.NumberDisplayPanel;
 
 namespace DALINFCTool.Source.Forms
 {

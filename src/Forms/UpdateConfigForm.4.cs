@@ -1,16 +1,11 @@
 using DALINFCTool.Source.Common.Constant;
-using DALINFCTool.Source.Extension;
-using DALINFCTool.Source.Extension.CheckHanlder;
-using DALINFCTool.Source.Extension.DataChangedHandler;
 using DALINFCTool.Source.Forms.Component.Common;
 using DALINFCTool.Source.Models;
 using DALINFCTool.Source.UI.NumbericUpDown;
 using DALINFCTool.Source.UI.NumericUpDown;
 using DALINFCTool.Source.UI.Slider;
 using DALINFCTool.Source.UI.Switch;
-using DALINFCTool.Source.UI.ToolTip;
 using DALINFCTool.Source.Utils;
-using OBID;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,13 +1,8 @@
-using DALINFCTool.Source.DaliCollect;
-using DALINFCTool.Source.Forms.Item;
-using DALINFCTool.Source.NFC.Model;
-using DALINFCTool.Source.NFC.Task;
 using DALINFCTool.Source.Utils;
 using System.IO;
 using System.Collections.Generic;
 using System.Text.Json;
 using System.Windows.Forms;
-using DALINFCTool.Source.NFC;
 using File = System.IO.File;
 
 namespace DALINFCTool.Source.Forms

@@ -1,9 +1,4 @@
-using DALINFCTool.Source.UI.Button;
-using DALINFCTool.Source.UI.Dialog;
-using DALINFCTool.Source.UI.Layout;
-using DALINFCTool.Source.UI.Panel;
 using DALINFCTool.Source.UI.Switch;
-using DALINFCTool.Source.UI.Control;
 using DALINFCTool.Source.UI.Slider;
 using System;
 using System.Drawing;

@@ -1,6 +1,4 @@
-using DALINFCTool.Source.BLL;
 using DALINFCTool.Source.Common.Constant;
-using DALINFCTool.Source.Dto.ProjectInfo;
 using DALINFCTool.Source.Utils;
 using System;
 using System.Data;

@@ -2,7 +2,6 @@ using DALINFCTool.Source.Common;
 using DALINFCTool.Source.Common.Constant;
 using DALINFCTool.Source.Events;
 using DALINFCTool.Source.Models;
-using DALINFCTool.Source.UI.Button;
 using DALINFCTool.Source.UI.Slider;
 using DALINFCTool.Source.Utils;
 using System;

@@ -2,7 +2,6 @@ namespace DALINFCTool.Source.Forms
 {
     using DALINFCTool.Properties;
     using DALINFCTool.Source.Common.Constant;
-    using DALINFCTool.Source.Data.Enum;
     using DALINFCTool.Source.Data.ProjectConfig;
     using DALINFCTool.Source.Forms.Component.Common;
     using DALINFCTool.Source.Forms.Component.Home;
@@ -10,10 +9,7 @@ namespace DALINFCTool.Source.Forms
     using DALINFCTool.Source.UI.NumericUpDown;
     using DALINFCTool.Source.UI.Slider;
     using DALINFCTool.Source.UI.Switch;
-    using DALINFCTool.Source.UI.TextBox;
     using DALINFCTool.Source.Utils;
-    using OxyPlot;
-    using OxyPlot.WindowsForms;
     using System;
     using System.Collections.Generic;
     using System.Drawing;

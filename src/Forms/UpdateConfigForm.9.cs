@@ -1,19 +1,12 @@
 using DALINFCTool.Source.Common;
 using DALINFCTool.Source.Common.Constant;
-using DALINFCTool.Source.Common.Global;
 using DALINFCTool.Source.Enums;
 using DALINFCTool.Source.Events;
 using DALINFCTool.Source.Forms.Component.Common;
-using DALINFCTool.Source.Forms.Component.NFC;
-using DALINFCTool.Source.Interfaces;
 using DALINFCTool.Source.Models;
 using DALINFCTool.Source.UI;
-using DALINFCTool.Source.UI.Border;
-using DALINFCTool.Source.UI.ComboBox;
-using DALINFCTool.Source.UI.Numric_UpDown;
 using DALINFCTool.Source.UI.NumericUpDown;
 using DALINFCTool.Source.UI.NumbericUpDown;
-using DALINFCTool.Source.UI.Radio;
 using DALINFCTool.Source.UI.Switch;
 using DALINFCTool.Source.Utils;
 using System;
@@ -209,8 +202,8 @@ namespace DALINFCTool.Source.Forms
                     continue;
                 }
 
-                presentValue = StringUtils.ToInt32(lastValueString);
-                lastValue = StringUtils.ToInt32(presentValueString);
+                presentValue = StringUtils.ToInt32(lastValueString, 0);
+                lastValue = StringUtils.ToInt32(presentValueString, 0);
                 // A time lower than the previous row's is raised to equal it, so times never
                 // decrease down the rows. Equal times are allowed.
                 if (presentValue < lastValue)

@@ -6,7 +6,6 @@ using DALINFCTool.Command.Enums;
 using DALINFCTool.Source.Utils;
 using DALINFCTool.Source.UI.Slider;
 using DALINFCTool.Source.UI.Switch;
-using DALINFCTool.Source.UI.UserControls;
 using System.Windows.Forms;
 
 namespace DALINFCTool.Source.Forms

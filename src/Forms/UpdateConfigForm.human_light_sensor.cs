@@ -52,7 +52,7 @@ namespace DALINFCTool.Source.Forms
             {
                 // Values between the ends are shown as a percentage taken from the linear dimming
                 // curve only.
-                int ldcvValue = NFCToolsUtils.GetLDCVValue(brightness, NFCDefaultUtils.DIMMING_CURVE_TYPE_LINEAR);
+                int ldcvValue = (int)NFCToolsUtils.GetLDCVValue(brightness, NFCDefaultUtils.DIMMING_CURVE_TYPE_LINEAR);
                 HumanLightSensorLightThresholdMaxBrightnessValueTipsLabel.Text = "(" + ldcvValue.ToString() + "%)";
 
                 HumanLightSensorLightThresholdMaxBrightnessCloseLabel.BackColor = ColorContant.COLOR_CLOSE;

@@ -1,25 +1,8 @@
-using DALINFCTool.Source.UI.TacButton;
-using DALINFCTool.Source.UI.SliderBar;
-using DALINFCTool.Source.UI.Color_Picker.Controls;
-using DALINFCTool.Source.UI.HslColorPicker;
 using DALINFCTool.Source.UI.Switch;
 using System;
 using System.IO.Ports;
-using OxyPlot.Series;
 using System.Drawing;
 using System.Drawing.Drawing2D;
-using OxyPlot;
-using DaliNfcWinformTool.Utility.Log;
-using DALINFCTool.Source.UI.NumberComponent;
-using DaliNfcWinformTool.Utility.UiHelps;
-using DaliNfcWinformTool.Tools;
-using DaliNfcWinformTool.Tools.OtherTools;
-using static DaliNfcWinformTool.Entities.Enum.ProtocolEnum;
-using DaliNfcWinformTool.Tools.ProtocolHelps;
-using DaliNfcWinformTool.UI.HslDisplayView;
-using DaliNfcWinformTool.Entities;
-using DaliNfcWinformTool.Entities.Enum;
-using DaliNfcWinformTool.UI.Controls.NfcPanelControl;
 
 namespace DALINFCTool.Source.Forms
 {
@@ -778,34 +761,34 @@ namespace DALINFCTool.Source.Forms
             // 
             // TargetElecNumericUpDown
             // 
-            this.TargetElecNumericUpDown.Increment = ((uint)(1u));
+            this.TargetElecNumericUpDown.Increment = 1;
             this.TargetElecNumericUpDown.IsInt = false;
             this.TargetElecNumericUpDown.Location = new System.Drawing.Point(150, 13);
             this.TargetElecNumericUpDown.Margin = new System.Windows.Forms.Padding(2, 13, 2, 10);
-            this.TargetElecNumericUpDown.MaxValue = ((uint)(255u));
-            this.TargetElecNumericUpDown.MinValue = ((uint)(0u));
+            this.TargetElecNumericUpDown.MaxValue = 255;
+            this.TargetElecNumericUpDown.MinValue = 0;
             this.TargetElecNumericUpDown.Name = "TargetElecNumericUpDown";
             this.TargetElecNumericUpDown.ReadOnly = false;
             this.TargetElecNumericUpDown.Size = new System.Drawing.Size(170, 38);
             this.TargetElecNumericUpDown.TabIndex = 46;
             this.TargetElecNumericUpDown.TabStop = false;
             this.TargetElecNumericUpDown.Unit = "";
-            this.TargetElecNumericUpDown.Value = ((uint)(0u));
+            this.TargetElecNumericUpDown.Value = 0;
             // 
             // DALIAddressNumericUpDown
             // 
-            this.DALIAddressNumericUpDown.Increment = ((uint)(1u));
+            this.DALIAddressNumericUpDown.Increment = 1;
             this.DALIAddressNumericUpDown.IsInt = true;
             this.DALIAddressNumericUpDown.Location = new System.Drawing.Point(113, 13);
             this.DALIAddressNumericUpDown.Margin = new System.Windows.Forms.Padding(2, 13, 2, 10);
-            this.DALIAddressNumericUpDown.MaxValue = ((uint)(255u));
-            this.DALIAddressNumericUpDown.MinValue = ((uint)(0u));
+            this.DALIAddressNumericUpDown.MaxValue = 255;
+            this.DALIAddressNumericUpDown.MinValue = 0;
             this.DALIAddressNumericUpDown.Name = "DALIAddressNumericUpDown";
             this.DALIAddressNumericUpDown.ReadOnly = false;
             this.DALIAddressNumericUpDown.Size = new System.Drawing.Size(170, 38);
             this.DALIAddressNumericUpDown.TabIndex = 48;
             this.DALIAddressNumericUpDown.Unit = null;
-            this.DALIAddressNumericUpDown.Value = ((uint)(0u));
+            this.DALIAddressNumericUpDown.Value = 0;
             // 
             // MinBrightnessCustomSlider
             // 

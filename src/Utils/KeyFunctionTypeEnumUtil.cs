@@ -1,4 +1,3 @@
-using OxyPlot;
 using System.Collections.Generic;
 
 namespace DALINFCTool.Source.Utils

@@ -222,7 +222,7 @@ namespace DALINFCTool.Source.Device.Handle
                             {
                                 TH_ISO15693 myTag = (TH_ISO15693)newTag;
                                 myTag.ReadMultipleBlocks(readBlockIndex, readBlockCount, out ErrorCode, out mBuffer);
-                                LogUtil.Info(TAG, "read data = " + mBuffer.ByteToHexString());
+                                LogUtil.Info(TAG, "read data = " + StringUtils.ByteToHexString(mBuffer));
                                 name = myTag.GetIDD();
                                 info = NFCDataUtils.ParseData(mBuffer);
                                 item = new DeviceReadTagDataItem();
@@ -280,7 +280,7 @@ namespace DALINFCTool.Source.Device.Handle
                                 TH_ISO15693 myTag = (TH_ISO15693)newTag;
                                 myTag.ReadMultipleBlocks((uint)NFCDefaultUtils.DALI_ADDRESS_MIN, (uint)NFCDefaultUtils.DALI_READ_ADDRESS_COUNT,
                                     out ErrorCode, out mBuffer);
-                                LogUtil.Info(TAG, "read data = " + mBuffer.ByteToHexString());
+                                LogUtil.Info(TAG, "read data = " + StringUtils.ByteToHexString(mBuffer));
                                 name = myTag.GetIDD();
                                 info = NFCDataUtils.ParseData(mBuffer);
                                 // Stops at the first tag whose data parses. If none parse, the
@@ -338,7 +338,7 @@ namespace DALINFCTool.Source.Device.Handle
                     // gives (10 + 3) / 4 = 3 blocks.
                     numBlocks = (uint)((item.Buffer.Length + (NFCDefaultUtils.BLOCK_SIZE - 1)) / NFCDefaultUtils.BLOCK_SIZE);
                     ErrorCode = newTag.WriteMultipleBlocks((uint)item.Address, numBlocks, bufferLen, item.Buffer); // 写数据并检查
-                    LogUtil.Info(TAG, "write address " + item.Address + ", data = " + item.Buffer.ByteToHexString());
+                    LogUtil.Info(TAG, "write address " + item.Address + ", data = " + StringUtils.ByteToHexString(item.Buffer));
                     // Stops at the first failing item and returns false. Items already written
                     // stay on the tag.
                     if(ErrorCode == 0)

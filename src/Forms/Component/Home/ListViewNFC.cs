@@ -22,6 +22,11 @@ public enum CheckThreadStatus
 public enum WriteThreadStatus
 {
     /// <summary>
+    /// 默认
+    /// </summary>
+    Default = -1,
+
+    /// <summary>
     /// 停止
     /// </summary>
     Stop = 0,
