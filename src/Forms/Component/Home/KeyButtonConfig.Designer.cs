@@ -2075,7 +2075,7 @@ namespace DALINFCTool.Source.Forms.Component.Home
         private Button BtnConfirm;
         private Panel RGBWAPanel;
         private Label ColorTempVauelabel;
-        private ColorWheelPicker1 colorWheelPicker1;
+        private ColorWheelPicker colorWheelPicker1;
         private ColorDialog colorDialog1;
         private ColorWheelPicker ColorWheelPicker;
         private Panel ShortPressPanel;
