@@ -51,7 +51,7 @@ namespace DALINFCTool.Source.Forms
                 D4iParamSwitch.Visible = true;
                 D4iParamSwitch.ChangeSwitchSwitch(dto.ParameterStatusMap.ContainsKey(D4I_PARAMETER.ViewId) ? dto.ParameterStatusMap[D4I_PARAMETER.ViewId] : false);
 
-                PsOpenSwitch.ChangeSwitchSwitch(dto.ParameterStatusMap.ContainsKey(D4I_PARAMETER.ViewId) ? dto.ParameterStatusMap[D4I_PARAMETER.ViewId] : false);
+                PsOpenSwitch.ChangeSwitchSwitch(OpenStatusEnumUtil.IsOpen(dto.PSOpen));
             }
         }
 

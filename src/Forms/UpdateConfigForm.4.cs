@@ -18,6 +18,7 @@ using System.Security.Policy;
 using System.Text;
 using System.Windows.Forms;
 
+using static DALINFCTool.Source.Common.Constant.ProjectConfigComponentConstant;
 namespace DALINFCTool.Source.Forms
 {
     public partial class UpdateConfigForm : Form

@@ -5,6 +5,7 @@ using System.Text.Json;
 using System.Windows.Forms;
 using File = System.IO.File;
 
+using static DALINFCTool.Source.Common.Constant.ProjectConfigComponentConstant;
 namespace DALINFCTool.Source.Forms
 {
     public partial class UpdateConfigForm : Form

@@ -1,3 +1,5 @@
+using static DALINFCTool.Source.Common.Constant.ProjectConfigComponentConstant;
+
 namespace DALINFCTool.Source.Forms
 {
     using DALINFCTool.Properties;
@@ -31,6 +33,8 @@ namespace DALINFCTool.Source.Forms
             nFCProjectInfoDTO.ProductName = mProjectInfoDTO.ProductName;
             nFCProjectInfoDTO.ProductId = mProjectInfoDTO.ProductId;
             nFCProjectInfoDTO.KeyCount = mProjectInfoDTO.KeyCount;
+            nFCProjectInfoDTO.ProductVersion = mProjectInfoDTO.ProductVersion;
+            nFCProjectInfoDTO.ProductSourceValue = mProjectInfoDTO.ProductSourceValue;
             nFCProjectInfoDTO.GTINCode = mProjectInfoDTO.GTINCode;
             nFCProjectInfoDTO.MaxElectricity = mProjectInfoDTO.MaxElectricity;
             nFCProjectInfoDTO.MaxOutputVoltage = mProjectInfoDTO.MaxOutputVoltage;
@@ -296,8 +300,12 @@ namespace DALINFCTool.Source.Forms
             if (response.IsSuccess())
             {
                 // The cached configuration is replaced only on success. After a failed save,
-                // product fields and key settings still come from the previous copy.
+                // product fields and key settings still come from the previous copy. The key
+                // tiles edit the key objects they were drawn with, so those objects stay, and the
+                // stored id makes the next save an update.
+                nFCProjectInfoDTO.KeyInfoMap = mProjectInfoDTO.KeyInfoMap;
                 mProjectInfoDTO = nFCProjectInfoDTO;
+                mId = nFCProjectInfoDTO.Id;
             }
             // The toast shows the manager's message for both success and failure.
             tost.MessageLable.Text = response.Message;

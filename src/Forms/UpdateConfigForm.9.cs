@@ -17,6 +17,7 @@ using System.Windows.Forms.DataVisualization.Charting;
 using static DALINFCTool.Source.Utils.NFCDefaultUtils;
 using Label = System.Windows.Forms.Label;
 
+using static DALINFCTool.Source.Common.Constant.ProjectConfigComponentConstant;
 namespace DALINFCTool.Source.Forms
 {
     public partial class UpdateConfigForm : Form

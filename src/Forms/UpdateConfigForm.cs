@@ -267,6 +267,7 @@ namespace DALINFCTool.Source.Forms {
                 newDTO.ProductId = dto.ProductId;
                 newDTO.KeyCount = dto.KeyCount;
                 newDTO.ProductVersion = dto.ProductVersion;
+                newDTO.ProductSourceValue = dto.ProductSourceValue;
                 newDTO.GTINCode = dto.GTINCode;
                 newDTO.MaxElectricity = dto.MaxElectricity;
                 newDTO.MaxOutputVoltage = dto.MaxOutputVoltage;
