@@ -689,9 +689,9 @@ namespace DALINFCTool
         private void BtnRead_Click(object sender, EventArgs e)
         {
             ReadConfig readConfig = new ReadConfig(this);
-            readConfig.ShowDialog();
             readConfig.StartPosition = FormStartPosition.CenterParent;
             readConfig.Owner = this;
+            readConfig.ShowDialog();
             // Reading may save a project, so the list is reloaded here.
             ProjectInfoInit();
         }
