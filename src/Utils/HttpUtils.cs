@@ -27,17 +27,9 @@ namespace DALINFCTool.Source.Utils
                 StreamReader sr = null;
                 try
                 {
-                    string postData = JsonSerializer.Serialize(param);
-                    // 编码数据
-                    byte[] byteArray = Encoding.UTF8.GetBytes(postData);
-
-                    // 创建web请求
+                    // 创建web请求; a GET carries no body, so param is not sent
                     request = (HttpWebRequest)WebRequest.Create(url);
                     request.Method = "Get";
-                    // 发送post数据
-                    Stream newStream = request.GetRequestStream();
-                    newStream.Write(byteArray, 0, byteArray.Length);
-                    newStream.Close();
 
                     request.ServicePoint.Expect100Continue = false;
                     request.ProtocolVersion = HttpVersion.Version11;
@@ -111,7 +103,7 @@ namespace DALINFCTool.Source.Utils
 
         private static void GetJsonWithCallbackHandle(string url, Dictionary<string, object> param, HttpResponseCallback callback)
         {
-            HttpResModel resModel = SendHttpPostRequest(url, param);
+            HttpResModel resModel = SendHttpGetRequest(url, param);
             if (callback != null)
             {
                 callback(resModel);
