@@ -6,7 +6,7 @@ using Xunit;
 
 namespace DALINFCTool.Tests
 {
-    public class ControlTests
+    public partial class ControlTests
     {
         // A mouse click on a control, through its own OnMouseClick (no public way exists).
         internal static void Click(Control control, int x, int y)

@@ -79,18 +79,18 @@ namespace DALINFCTool.Source.UI.ColorPicker
             }
         }
 
-        /// <summary>
-        /// The diagram has no child controls, so AutoSize would shrink it to nothing; it keeps its
-        /// default size instead.
-        /// </summary>
         protected override Size DefaultSize
         {
             get { return new Size(820, 659); }
         }
 
+        /// <summary>
+        /// The diagram has no child controls, so AutoSize would shrink it to nothing; it keeps the
+        /// size it was given (the designer's, scaled with the form).
+        /// </summary>
         public override Size GetPreferredSize(Size proposedSize)
         {
-            return DefaultSize;
+            return Size;
         }
 
         /// <summary>
