@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DALINFCTool.Source.Forms.Component.Common;
 using DALINFCTool.Source.Forms.Component.Home;
@@ -13,16 +12,6 @@ namespace DALINFCTool.Tests
 {
     public partial class ControlTests
     {
-        private static Control Find(Control parent, string name)
-        {
-            return parent.Controls.Find(name, true).Single();
-        }
-
-        private static void Raise(Control control, string method, EventArgs e)
-        {
-            typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
-        }
-
         [Fact]
         public void KeyTileOpensTheKeyDialogAndConfirmStoresTheEdit()
         {

@@ -1,18 +1,52 @@
+using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DALINFCTool.Source.UI.ColorPicker;
+using DALINFCTool.Source.UI.Switch;
 using Xunit;
 
 namespace DALINFCTool.Tests
 {
     public partial class ControlTests
     {
-        // A mouse click on a control, through its own OnMouseClick (no public way exists).
-        internal static void Click(Control control, int x, int y)
+        // Raises a control's mouse or click event through its own On... method (no public way exists).
+        private static void Raise(Control control, string method, EventArgs e)
         {
-            typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(control, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, y, 0) });
+            typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
+        }
+
+        private static void Click(Control control, int x, int y)
+        {
+            Raise(control, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, x, y, 0));
+        }
+
+        private static Control Find(Control parent, string name)
+        {
+            return parent.Controls.Find(name, true).Single();
+        }
+
+        [Fact]
+        public void SwitchRaisesItsEventOnChangeAndTakesClicksOnlyWithTriggerClick()
+        {
+            using (var customSwitch = new CustomSwitch())
+            {
+                var states = new List<bool>();
+                customSwitch.SwitchStatusChangeEventHandler += (s, e) => states.Add(e.IsSwitchOn);
+                customSwitch.ChangeSwitchSwitch(true);
+                Assert.Equal(new[] { true }, states);
+
+                var press = new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0);
+                Raise(customSwitch, "OnMouseDown", press);
+                Assert.True(customSwitch.IsSwitchOn);
+                Assert.Single(states);
+
+                customSwitch.isTriggerClick = true;
+                Raise(customSwitch, "OnMouseDown", press);
+                Assert.False(customSwitch.IsSwitchOn);
+                Assert.Equal(new[] { true, false }, states);
+            }
         }
 
         [Fact]
