@@ -9,9 +9,9 @@ namespace DALINFCTool.Source.Models
     public class NFCHumanLightSensorMotionLightControlDTO : NFCHumanLightSensorMotionControlDTO, ICloneable
     {
         //光感控制开关
-        public int LightThresholdEnable = NFCDefaultUtils.HUMAN_LIGHT_SENSOR_MOTION_LIGHT_CONTROL_ENABLE_DEFAULT;
+        public int LightThresholdEnable { get; set; } = NFCDefaultUtils.HUMAN_LIGHT_SENSOR_MOTION_LIGHT_CONTROL_ENABLE_DEFAULT;
         //光感控制值
-        public int LightThresholdValue = NFCDefaultUtils.HUMAN_LIGHT_SENSOR_MOTION_LIGHT_CONTROL_LUX_DEFAULT;
+        public int LightThresholdValue { get; set; } = NFCDefaultUtils.HUMAN_LIGHT_SENSOR_MOTION_LIGHT_CONTROL_LUX_DEFAULT;
 
         /// <summary>
         /// Repeats every base property by hand before adding the two light fields, so it must stay

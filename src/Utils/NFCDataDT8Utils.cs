@@ -113,14 +113,13 @@ namespace DALINFCTool.Source.Utils
                 if (NFCDataFieldUtils.DT8_COLOR_RANGE.Address == index)
                 {
                     // 色温范围
-                    offset = NFCDataFieldUtils.DT8_COLOR_RANGE.Size;
-                    // High comes before low, the same order Pack writes them in.
+                    // High comes before low, the same order Pack writes them in. The 2 + 2 bytes
+                    // are the whole field, so index lands on the colour step.
                     dto.ColorTempRangeHigh = NFCDataUtils.BufferToShortBigEndian(buffer, index) & 0xffff;
                     index += 2;
                     dto.ColorTempRangeLow = NFCDataUtils.BufferToShortBigEndian(buffer, index) & 0xffff;
                     index += 2;
 
-                    index += offset;
                     continue;
 
                 }

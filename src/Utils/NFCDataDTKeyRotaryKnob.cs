@@ -104,15 +104,17 @@ namespace DALINFCTool.Source.Utils {
                         } else if (KeyFunctionTypeEnumUtil.IsBrightness(functionType)) {
                             keyInfoDTO.ShortPressBrightness = (Byte)(brightness & 0xFF);
                         } else if (KeyFunctionTypeEnumUtil.IsBrightnessColorTemp(functionType)) {
+                            // Colour temperature, like X and Y below, lies in the low block (bytes 0-1,
+                            // Y bytes 2-3), where Pack writes it.
                             keyInfoDTO.ShortPressBrightness = (Byte)(brightness & 0xFF);
                             keyInfoDTO.ShortPressColorTemp = NFCDataUtils.BufferToShortBigEndian(new[] {
-                                red, green }, 0) & 0xFFFF;
+                                green, blue }, 0) & 0xFFFF;
                         } else if (KeyFunctionTypeEnumUtil.IsBrightnessXYColorCoordinate(functionType)) {
                             keyInfoDTO.ShortPressBrightness = (Byte)(brightness & 0xFF);
                             keyInfoDTO.ShortPressCoordinateX = (Int16)(NFCDataUtils.BufferToShortBigEndian(new[] {
-                               red, green }, 0) & 0xFFFF);
+                               green, blue }, 0) & 0xFFFF);
                             keyInfoDTO.ShortPressCoordinateY = (Int16)(NFCDataUtils.BufferToShortBigEndian(new[] {
-                               blue, colorW }, 0) & 0xFFFF);
+                               colorW, colorA }, 0) & 0xFFFF);
                         } else if (KeyFunctionTypeEnumUtil.IsBrightnessRGBWA(functionType)) {
                             // RGBWA takes red from the last byte of the high block, and green,
                             // blue, W and A from the four bytes of the low block, the positions

@@ -392,8 +392,9 @@ namespace DALINFCTool.Source.Utils
                 //产品型号
                 int address1 = NFCDataFieldUtils.BASE_INFO_PRODUCT_ID.Address;
                 buffer = BlockBuffer();
-                // Only bytes 0 and 3 are set; bytes 1 and 2 stay zero.
+                // Bytes 0, 1 and 3 are set, the ones ParseBaseInfo reads; byte 2 stays zero.
                 buffer[0] = (byte)dto.ProductId;
+                buffer[1] = (byte)dto.KeyCount;
                 buffer[3] = (byte)dto.ProductVersion;
                 dataItem = new NFCDataItem(address1, buffer);
                 dataItemList.Add(dataItem);
