@@ -7,6 +7,7 @@ using DALINFCTool.Source.Models;
 using DALINFCTool.Source.UI.ColorPicker;
 using DALINFCTool.Source.Utils;
 using Xunit;
+using static DALINFCTool.Tests.FormDriver;
 
 namespace DALINFCTool.Tests
 {
@@ -22,32 +23,17 @@ namespace DALINFCTool.Tests
                 form.Controls.Add(tile);
                 form.Show();
                 double pickedX = 0, pickedY = 0;
-                var timer = new Timer { Interval = 50 };
-                timer.Tick += (s, e) =>
+                OnDialog<KeyButtonConfig>(dialog =>
                 {
                     // Runs inside the dialog's modal loop: edit like a user, then confirm.
-                    var dialog = Application.OpenForms.OfType<KeyButtonConfig>().FirstOrDefault();
-                    if (dialog == null)
-                    {
-                        return;
-                    }
-                    timer.Stop();
-                    try
-                    {
-                        ((RadioButton)Find(dialog, "BrightnessXYColorCoordinatesRadioButton")).Checked = true;
-                        var diagram = (CIE1931Diagram)Find(dialog, "ciE1931Diagram");
-                        diagram.CoordinateChanged += (x, y) => { pickedX = x; pickedY = y; };
-                        Click(diagram, diagram.Width / 2, diagram.Height / 2);
-                        ((RadioButton)Find(dialog, "SceneRadioButton")).Checked = true;
-                        Raise(Find(dialog, "SceneGroupPanel5"), "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
-                        ((Button)Find(dialog, "BtnConfirm")).PerformClick();
-                    }
-                    finally
-                    {
-                        dialog.Close();
-                    }
-                };
-                timer.Start();
+                    ((RadioButton)Find(dialog, "BrightnessXYColorCoordinatesRadioButton")).Checked = true;
+                    var diagram = (CIE1931Diagram)Find(dialog, "ciE1931Diagram");
+                    diagram.CoordinateChanged += (x, y) => { pickedX = x; pickedY = y; };
+                    Click(diagram, diagram.Width / 2, diagram.Height / 2);
+                    ((RadioButton)Find(dialog, "SceneRadioButton")).Checked = true;
+                    Raise(Find(dialog, "SceneGroupPanel5"), "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+                    ((Button)Find(dialog, "BtnConfirm")).PerformClick();
+                });
                 Raise(tile, "OnClick", EventArgs.Empty);
 
                 Assert.Equal(KeyFunctionTypeEnumUtil.SCENE, keyInfo.ShortPressFunctionType);

@@ -6,27 +6,12 @@ using System.Windows.Forms;
 using DALINFCTool.Source.UI.ColorPicker;
 using DALINFCTool.Source.UI.Switch;
 using Xunit;
+using static DALINFCTool.Tests.FormDriver;
 
 namespace DALINFCTool.Tests
 {
     public partial class ControlTests
     {
-        // Raises a control's mouse or click event through its own On... method (no public way exists).
-        private static void Raise(Control control, string method, EventArgs e)
-        {
-            typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
-        }
-
-        private static void Click(Control control, int x, int y)
-        {
-            Raise(control, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, x, y, 0));
-        }
-
-        private static Control Find(Control parent, string name)
-        {
-            return parent.Controls.Find(name, true).Single();
-        }
-
         [Fact]
         public void SwitchRaisesItsEventOnChangeAndTakesClicksOnlyWithTriggerClick()
         {
