@@ -8,7 +8,7 @@ runner="$(dotnet nuget locals global-packages --list | sed 's/^global-packages: 
 export XDG_CONFIG_HOME="$(mktemp -d)"
 export MONO_IOMAP=all
 rc=0
-xvfb-run -a mono --debug "$runner" tests/DALINFCTool.Tests/bin/Debug/net48/DALINFCTool.Tests.dll -noshadow -parallel none -xml tests/results.xml || rc=$?
+xvfb-run -a mono --debug "$runner" tests/DALINFCTool.Tests/bin/Debug/net48/DALINFCTool.Tests.dll -noshadow -appdomains denied -parallel none -xml tests/results.xml || rc=$?
 python3 - tests/results.xml <<'PY' || true
 import sys, xml.etree.ElementTree as ET
 r = ET.parse(sys.argv[1]).getroot()
