@@ -2,9 +2,13 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using DALINFCTool;
+using DALINFCTool.Source.Data.ProjectConfig;
 using DALINFCTool.Source.Forms.Component.Common;
+using DALINFCTool.Source.Forms.Component.Home;
 using DALINFCTool.Source.Forms.Component.Product;
 using DALINFCTool.Source.Forms.Component.Setting;
+using DALINFCTool.Source.Models;
+using DALINFCTool.Source.Utils;
 using Xunit;
 
 namespace DALINFCTool.Tests
@@ -109,6 +113,66 @@ namespace DALINFCTool.Tests
             Click(changeMode, "BtnConfirm");
             Assert.Equal(1, raised);
             Assert.True(changeMode.IsDisposed);
+        }
+
+        private static CreateConfig OpenCreateConfig(string productName, string configName)
+        {
+            CreateConfig form = new CreateConfig();
+            form.Show();
+            ComboBox products = (ComboBox)Find(form, "ProductComboBox");
+            products.SelectedIndex = products.Items.IndexOf(productName);
+            Type(form, "ConfigNameTextBox", configName);
+            return form;
+        }
+
+        [Fact]
+        public void CreateConfigSavesAProjectWithTheProductsDefaults()
+        {
+            ProductManager.Instance.Init();
+            ProjectConfigManager.Instance.Init();
+            ProductData product = ProductStoreTests.NewProduct("Config keypad");
+            // Type 0x80 (key), 4 keys, version 3: the top byte makes the int negative.
+            product.ProductId = unchecked((int)0x80040003);
+            product.GTINCode = "4012345678901";
+            Assert.True(ProductManager.Instance.Insert(product).IsSuccess());
+
+            CreateConfig form = OpenCreateConfig("Config keypad", "Hall keypads");
+            Click(form, "BtnConfirm");
+            Assert.True(form.IsDisposed);
+
+            NFCProjectInfoDTO dto = ProjectConfigManager.Instance.GetAll().Data.Single(p => p.ProjectName == "Hall keypads");
+            Assert.Equal("Config keypad", dto.ProductName);
+            Assert.Equal(product.ProductId, dto.ProductSourceValue);
+            Assert.Equal(0x80, dto.ProductId);
+            Assert.Equal(4, dto.KeyCount);
+            Assert.Equal(3, dto.ProductVersion);
+            Assert.Equal(4012345678901L, dto.GTINCode);
+            Assert.Equal(700, dto.TargetElectricity);
+            Assert.Equal(20, dto.MinOutputVoltage);
+            Assert.Equal(54, dto.MaxOutputVoltage);
+            Assert.Equal(4, dto.KeyInfoMap.Count);
+            Assert.Equal(NFCDefaultUtils.SCENE_COUNT, dto.SceneMap.Count);
+        }
+
+        [Fact]
+        public void CreateConfigRefusesAnEmptyNameOrNoProduct()
+        {
+            ProductManager.Instance.Init();
+            ProjectConfigManager.Instance.Init();
+            Assert.True(ProductManager.Instance.Insert(ProductStoreTests.NewProduct("Unnamed config lamp")).IsSuccess());
+            int before = ProjectConfigManager.Instance.GetAll().Data.Count;
+
+            CreateConfig form = OpenCreateConfig("Unnamed config lamp", "");
+            Click(form, "BtnConfirm");
+            Assert.False(form.IsDisposed);
+            Assert.Equal(LanguageManager.Instance.GetString("ConfigNameEmptyTips"), ShownToast());
+
+            Type(form, "ConfigNameTextBox", "No product");
+            ((ComboBox)Find(form, "ProductComboBox")).SelectedIndex = -1;
+            Click(form, "BtnConfirm");
+            Assert.False(form.IsDisposed);
+            Assert.Equal(LanguageManager.Instance.GetString("SelectProductTips"), ShownToast());
+            Assert.Equal(before, ProjectConfigManager.Instance.GetAll().Data.Count);
         }
     }
 }
