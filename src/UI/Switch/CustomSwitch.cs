@@ -46,6 +46,15 @@ namespace DALINFCTool.Source.UI.Switch
             CustomMouseDown?.Invoke(this, EventArgs.Empty);
         }
 
+        /// <summary>
+        /// With AutoSize the switch takes the size of its image.
+        /// </summary>
+        public override Size GetPreferredSize(Size proposedSize)
+        {
+            Image image = Properties.Resources.Switch_Close;
+            return image == null ? Size : image.Size + Padding.Size;
+        }
+
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
