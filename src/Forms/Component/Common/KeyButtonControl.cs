@@ -106,7 +106,7 @@ namespace DALINFCTool.Source.Forms.Component.Common
             KeyFunctionLabel.ForeColor = Color.FromArgb(51, 51, 51);
             KeyFunctionLabel.Location = new Point(54, 8);
             KeyFunctionLabel.Name = "KeyFunctionLabel";
-            KeyFunctionLabel.Size = new Size(186, 30);
+            KeyFunctionLabel.Size = new Size(176, 30);
             KeyFunctionLabel.TabIndex = 1;
             KeyFunctionLabel.TextAlign = ContentAlignment.MiddleLeft;
             // 
@@ -116,13 +116,15 @@ namespace DALINFCTool.Source.Forms.Component.Common
             KeyNameLabel.ForeColor = Color.FromArgb(120, 120, 120);
             KeyNameLabel.Location = new Point(54, 38);
             KeyNameLabel.Name = "KeyNameLabel";
-            KeyNameLabel.Size = new Size(186, 26);
+            KeyNameLabel.Size = new Size(176, 26);
             KeyNameLabel.TabIndex = 2;
             KeyNameLabel.TextAlign = ContentAlignment.MiddleLeft;
             // 
             // KeyButtonControl
             // 
-            AutoScaleMode = AutoScaleMode.Inherit;
+            // Laid out at 120 dpi, as UpdateConfigForm is, so four tiles fit a row of the key list.
+            AutoScaleDimensions = new SizeF(120F, 120F);
+            AutoScaleMode = AutoScaleMode.Dpi;
             BackColor = Color.FromArgb(245, 247, 250);
             BackgroundImage = Properties.Resources.KeyGroupBg;
             BackgroundImageLayout = ImageLayout.Stretch;
@@ -132,7 +134,7 @@ namespace DALINFCTool.Source.Forms.Component.Common
             Cursor = Cursors.Hand;
             Margin = new Padding(6);
             Name = "KeyButtonControl";
-            Size = new Size(250, 72);
+            Size = new Size(240, 72);
             ResumeLayout(false);
         }
     }
