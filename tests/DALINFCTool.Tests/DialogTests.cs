@@ -10,16 +10,12 @@ using DALINFCTool.Source.Forms.Component.Setting;
 using DALINFCTool.Source.Models;
 using DALINFCTool.Source.Utils;
 using Xunit;
+using static DALINFCTool.Tests.FormDriver;
 
 namespace DALINFCTool.Tests
 {
     public class DialogTests : IDisposable
     {
-        private static Control Find(Form form, string name)
-        {
-            return form.Controls.Find(name, true).Single();
-        }
-
         private static void Type(Form form, string name, string text)
         {
             Find(form, name).Text = text;

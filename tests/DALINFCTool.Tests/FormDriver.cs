@@ -28,6 +28,21 @@ namespace DALINFCTool.Tests
         }
 
         /// <summary>
+        /// Pumps messages until done holds (worker threads report through Invoke), for at most
+        /// 20 seconds.
+        /// </summary>
+        public static bool WaitFor(Func<bool> done)
+        {
+            DateTime end = DateTime.Now.AddSeconds(20);
+            while (!done() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+            return done();
+        }
+
+        /// <summary>
         /// Runs answer on the next dialog of type T that opens, then makes sure it is closed.
         /// </summary>
         public static void OnDialog<T>(Action<T> answer) where T : Form

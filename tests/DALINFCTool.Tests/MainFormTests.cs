@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using DALINFCTool.Source.Data.ProjectConfig;
 using DALINFCTool.Source.Forms;
@@ -49,16 +48,6 @@ namespace DALINFCTool.Tests
             return dto;
         }
 
-        private static void WaitFor(Func<bool> done)
-        {
-            DateTime end = DateTime.Now.AddSeconds(10);
-            while (!done() && DateTime.Now < end)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-            Assert.True(done());
-        }
 
         [Fact]
         public void StartShowsProjectsProductsAndTheReaderBadge()
@@ -83,9 +72,9 @@ namespace DALINFCTool.Tests
                 Control badge = Find(main, "Status");
                 Assert.Equal(LanguageManager.Instance.GetString("DeviceNotConnected"), badge.Text);
                 Directory.CreateDirectory(Path.Combine(mSimFolder, "feig"));
-                WaitFor(() => badge.Text == LanguageManager.Instance.GetString("DeviceConnected"));
+                Assert.True(WaitFor(() => badge.Text == LanguageManager.Instance.GetString("DeviceConnected")));
                 Directory.Delete(Path.Combine(mSimFolder, "feig"));
-                WaitFor(() => badge.Text == LanguageManager.Instance.GetString("DeviceNotConnected"));
+                Assert.True(WaitFor(() => badge.Text == LanguageManager.Instance.GetString("DeviceNotConnected")));
             }
         }
 

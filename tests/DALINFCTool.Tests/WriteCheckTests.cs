@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using DALINFCTool.Source.Forms.Component.Home;
 using DALINFCTool.Source.Models;
@@ -59,17 +58,6 @@ namespace DALINFCTool.Tests
             return dto;
         }
 
-        // The dialogs' worker threads report through Invoke, so the test pumps messages while it waits.
-        private static void WaitFor(Func<bool> done)
-        {
-            DateTime end = DateTime.Now.AddSeconds(20);
-            while (!done() && DateTime.Now < end)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-            Assert.True(done());
-        }
 
         [Fact]
         public void WriteConfigWritesTheProjectOnEveryTagAndCheckConfigListsThem()
@@ -81,7 +69,7 @@ namespace DALINFCTool.Tests
             {
                 write.Show();
                 ((Button)Find(write, "BtnStart")).PerformClick();
-                WaitFor(() => Find(write, "WriteListFlowLayoutPanel").Controls.Count == 2);
+                Assert.True(WaitFor(() => Find(write, "WriteListFlowLayoutPanel").Controls.Count == 2));
                 ((Button)Find(write, "BtnStart")).PerformClick();
                 Assert.All(Find(write, "WriteListFlowLayoutPanel").Controls.Cast<WriteInfoControl>(),
                     row => Assert.Equal(Source.Device.Enums.DeviceReadResultEnum.Success, row.Result));
@@ -101,7 +89,7 @@ namespace DALINFCTool.Tests
                 check.Show();
                 var grid = (DataGridView)Find(check, "ProductDataGridView");
                 ((Button)Find(check, "BtnStart")).PerformClick();
-                WaitFor(() => grid.Rows.Count == 2);
+                Assert.True(WaitFor(() => grid.Rows.Count == 2));
                 ((Button)Find(check, "BtnStart")).PerformClick();
                 DataGridViewRow written = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == "E0025A0B00000001");
                 DataGridViewRow blank = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == "E0025A0B00000002");
