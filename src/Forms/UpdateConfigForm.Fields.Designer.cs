@@ -48,6 +48,7 @@ namespace DALINFCTool.Source.Forms {
         private bool mHumanLightSensorUndetectedBrightnessLogicUpdateValue;
         private bool mHumanLightSensorUndetectedColorTempLogicUpdateValue;
         private bool mHumanLightSensorUndetectedTypeLogicUpdateValue;
+        private bool mHumanLightSensorWorkModeLogicUpdateValue;
 
         /// <summary>
         /// 清理所有正在使用的资源。

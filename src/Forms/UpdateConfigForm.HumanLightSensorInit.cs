@@ -71,10 +71,13 @@ namespace DALINFCTool.Source.Forms
                     radioButton.CheckedChanged += HumanLightSensorWorkMode_CheckedChanged;
                 }
             }
+            // Filling the form is no mode change: the text boxes are not stored meanwhile.
+            mHumanLightSensorWorkModeLogicUpdateValue = true;
             foreach (KeyValuePair<RadioButton, int> item in workModeButtons)
             {
                 item.Key.Checked = item.Value == dto.HumanLightSensorWorkMode;
             }
+            mHumanLightSensorWorkModeLogicUpdateValue = false;
             ShowHumanLightSensorWorkModeInfo();
         }
 
@@ -95,6 +98,11 @@ namespace DALINFCTool.Source.Forms
             if (radioButton == null || !radioButton.Checked)
             {
                 return;
+            }
+            // The text boxes are shared by the modes: what they hold belongs to the mode being left.
+            if (!mHumanLightSensorWorkModeLogicUpdateValue)
+            {
+                StoreHumanLightSensorTextBoxValue();
             }
             mProjectInfoDTO.HumanLightSensorWorkMode = GetHumanLightSensorWorkModeButtons()[radioButton];
             ShowHumanLightSensorWorkModeInfo();
@@ -150,8 +158,8 @@ namespace DALINFCTool.Source.Forms
         }
 
         /// <summary>
-        /// The text boxes have no change handlers: their values are read here, on save, into the
-        /// settings of the work mode they show.
+        /// The text boxes have no change handlers: their values are read here, on a work-mode change
+        /// and on save, into the settings of the work mode they show.
         /// </summary>
         private void StoreHumanLightSensorTextBoxValue()
         {

@@ -2,6 +2,7 @@
 // implemented. Only the members the program uses (the CLO preview: one area series on one chart
 // area), drawn plainly with System.Drawing.
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
@@ -92,13 +93,13 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public int BorderWidth { get; set; } = 1;
         public GradientStyle BackGradientStyle { get; set; }
         public Color BackSecondaryColor { get; set; }
-        public List<DataPoint> Points { get; } = new List<DataPoint>();
+        public ObservableCollection<DataPoint> Points { get; } = new ObservableCollection<DataPoint>();
     }
 
     public class Chart : Control, ISupportInitialize
     {
         public List<ChartArea> ChartAreas { get; } = new List<ChartArea>();
-        public List<Series> Series { get; } = new List<Series>();
+        public ObservableCollection<Series> Series { get; } = new ObservableCollection<Series>();
         public ChartColorPalette Palette { get; set; }
         public Color[] PaletteCustomColors { get; set; }
         public GradientStyle BackGradientStyle { get; set; }
@@ -107,6 +108,15 @@ namespace System.Windows.Forms.DataVisualization.Charting
         {
             SetStyle(ControlStyles.ResizeRedraw | ControlStyles.AllPaintingInWmPaint |
                 ControlStyles.OptimizedDoubleBuffer | ControlStyles.UserPaint, true);
+            // Like the real chart, a change of a series' points repaints it.
+            Series.CollectionChanged += (sender, e) =>
+            {
+                foreach (Series added in e.NewItems ?? new Series[0])
+                {
+                    added.Points.CollectionChanged += (s, p) => Invalidate();
+                }
+                Invalidate();
+            };
         }
 
         public void BeginInit()

@@ -103,15 +103,34 @@ namespace DALINFCTool.Tests
         }
 
         [Fact]
+        public void ValueTypedBeforeAWorkModeChangeIsKeptInThatMode()
+        {
+            NFCProjectInfoDTO dto = SavedProject(NFCProductTypeUtils.DALI_HUMAN_LIGHT_SENSOR.Id);
+            using (UpdateConfigForm form = Open(dto))
+            {
+                Assert.True(((RadioButton)Find(form, "HumanLightSensorMotionLightControlBtn")).Checked);
+                Find(form, "HumanLightSensorDetectedHoldTimeValueTextBox").Text = "99";
+                ((RadioButton)Find(form, "HumanLightSensorMotionControlBtn")).Checked = true;
+                Raise(Find(form, "BtnSave"), "OnClick", EventArgs.Empty);
+            }
+            NFCProjectInfoDTO saved = Stored(dto.Id);
+            Assert.Equal(HumanLightSensorWorkModeEnumUtil.MOTION_CONTROL, saved.HumanLightSensorWorkMode);
+            Assert.Equal(99, saved.HumanLightSensorMotionLightControl.DetectedCMDHoldTimeSecond);
+        }
+
+        [Fact]
         public void RecoverRestoresDefaultsAndDeleteRemovesTheProject()
         {
             NFCProjectInfoDTO dto = SavedProject(NFCProductTypeUtils.DALI_HUMAN_LIGHT_SENSOR.Id);
             dto.HumanLightSensorWorkMode = HumanLightSensorWorkModeEnumUtil.CONSTANT_LIGHT_CONTROL;
             using (UpdateConfigForm form = Open(dto))
             {
+                Find(form, "HumanLightSensorConstantLightValueTextBox").Text = "77";
                 OnDialog<ConfirmForm>(dialog => ((Button)Find(dialog, "BtnConfirm")).PerformClick());
                 Raise(Find(form, "BtnRecover"), "OnClick", EventArgs.Empty);
                 Assert.True(((RadioButton)Find(form, "HumanLightSensorMotionLightControlBtn")).Checked);
+                Assert.Equal(NFCDefaultUtils.HUMAN_LIGHT_SENSOR_CONSTANT_LIGHT_CONTROL_LUX_DEFAULT.ToString(),
+                    Find(form, "HumanLightSensorConstantLightValueTextBox").Text);
                 Assert.True(Find(form, "HumanLightSensorDetectedFlowPanel").Visible);
 
                 OnDialog<ConfirmForm>(dialog => ((Button)Find(dialog, "BtnConfirm")).PerformClick());

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using DALINFCTool.Source.common;
@@ -70,6 +71,13 @@ namespace DALINFCTool.Source.Forms.Component.Home
                     ? LanguageManager.Instance.GetString("ImportSuccess") : response.Message));
             }
             this.Contents.Text = string.Join(Environment.NewLine, results);
+            // The label grows to every result line, moving the button and the dialog's bottom down;
+            // past the screen's bottom the dialog scrolls.
+            int grow = Math.Max(0, TextRenderer.MeasureText(Contents.Text, Contents.Font,
+                new Size(Contents.Width, int.MaxValue), TextFormatFlags.WordBreak).Height - Contents.Height);
+            this.Contents.Height += grow;
+            this.BtnClose.Top += grow;
+            this.Height = Math.Min(Height + grow, Screen.FromControl(this).WorkingArea.Bottom - Top);
         }
 
         private void BtnClose_Click(object sender, EventArgs e)
