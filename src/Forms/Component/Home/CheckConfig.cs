@@ -240,7 +240,7 @@ namespace DALINFCTool.Source.Forms.Component.Home
         {
             if (mReadTagDataThread != null)
             {
-                mReadTagDataThread.Interrupt(); // 中断阻塞的操作
+                // Abort also ends a blocked Sleep; an Interrupt before it can crash Mono's runtime.
                 mReadTagDataThread.Abort();     // 尝试终止线程
                 mReadTagDataThread = null;
                 mReadTagDataStop = true;

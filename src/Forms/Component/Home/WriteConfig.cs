@@ -207,9 +207,9 @@ namespace DALINFCTool.Source.Forms.Component.Home
         {
             if (mWriteDataThread != null)
             {
-                // Interrupt wakes a thread blocked in Sleep. The flag is also set so a loop that
-                // is still running exits at its next check.
-                mWriteDataThread.Interrupt();
+                // Abort also wakes a thread blocked in Sleep (an Interrupt before it can crash
+                // Mono's runtime). The flag is also set so a loop that is still running exits at
+                // its next check.
                 mWriteDataThread.Abort();
                 mWriteDataThread = null;
                 mWriteDataStop = true;
@@ -275,9 +275,8 @@ namespace DALINFCTool.Source.Forms.Component.Home
                 {
                     try
                     {
-                        // Interrupt from StopWriteThread surfaces here as
-                        // ThreadInterruptedException; it is swallowed so the stop flag below
-                        // decides whether to exit.
+                        // An interrupt would surface here as ThreadInterruptedException; it is
+                        // swallowed so the stop flag below decides whether to exit.
                         System.Threading.Thread.Sleep(1000);
                     }
                     catch
