@@ -275,8 +275,8 @@ namespace DALINFCTool.Source.Forms.Component.Home
                 {
                     try
                     {
-                        // An interrupt would surface here as ThreadInterruptedException; it is
-                        // swallowed so the stop flag below decides whether to exit.
+                        // Abort from StopWriteThread surfaces here as ThreadAbortException, which
+                        // the catch cannot swallow: the thread ends.
                         System.Threading.Thread.Sleep(1000);
                     }
                     catch
