@@ -50,6 +50,8 @@ namespace DALINFCTool
 
         private bool mReadDataStop = false;
 
+        private volatile int mReadGeneration = 0;
+
         /// <summary>
         /// Init must run on a thread with a message loop. The Windows Forms timer ticks there, so
         /// status callbacks and reconnects run on that thread.
@@ -190,6 +192,7 @@ namespace DALINFCTool
         {
             // Reset first, so a stop from an earlier run does not end this one at once.
             mReadDataStop = false;
+            mReadGeneration++;
             ReadDataHandle(callback);
         }
 
@@ -200,6 +203,7 @@ namespace DALINFCTool
         /// </summary>
         private async void ReadDataHandle(DeviceReadDataCallback callback)
         {
+            int generation = mReadGeneration;
             await Task.Run(() =>
             {
                 LogUtil.Info(TAG, "ReadDataHandle begin");
@@ -207,14 +211,14 @@ namespace DALINFCTool
                 DeviceReadDataModel resultModel = null;
                 do
                 {
-                    if (mReadDataStop)
+                    if (mReadDataStop || generation != mReadGeneration)
                     {
                         break;
                     }
                     // 读取数据
                     resultModel = ReadDataBlock();
                     // A read that completes after a stop is dropped, not delivered.
-                    if (mReadDataStop)
+                    if (mReadDataStop || generation != mReadGeneration)
                     {
                         break;
                     }
@@ -231,13 +235,13 @@ namespace DALINFCTool
                     {
                         LogUtil.Info(TAG, "read data is null");
                     }
-                    if (mReadDataStop)
+                    if (mReadDataStop || generation != mReadGeneration)
                     {
                         break;
                     }
 
                     System.Threading.Thread.Sleep(readDataIntervalTime);
-                } while (!mReadDataStop);
+                } while (!mReadDataStop && generation == mReadGeneration);
                 LogUtil.Info(TAG, "ReadDataHandle end ");
             });
         }
