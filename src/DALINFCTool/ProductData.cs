@@ -100,6 +100,8 @@ namespace DALINFCTool
 
         private readonly Dictionary<string, ProductData> dataDictionary = new Dictionary<string, ProductData>();
 
+        private bool readFailed;
+
         public void Init()
         {
             LoadData();
@@ -160,6 +162,14 @@ namespace DALINFCTool
                 {
                     productData.Id = GUIDUtils.BuildIDString();
                 }
+                if (readFailed)
+                {
+                    return Response<string>.ErrorResponse("产品数据读取失败,无法保存");
+                }
+                if (dataDictionary.ContainsKey(productData.Id))
+                {
+                    return Response<string>.ErrorResponse("主键ID已存在");
+                }
                 // Unix time in milliseconds. For example, 1.5 s after the epoch gives 1500.
                 productData.CreateTimestamp = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
 
@@ -186,6 +196,11 @@ namespace DALINFCTool
                 if (string.IsNullOrEmpty(Id))
                 {
                     return Response<string>.ErrorResponse("主键ID不能为空");
+                }
+
+                if (readFailed)
+                {
+                    return Response<string>.ErrorResponse("产品数据读取失败,无法保存");
                 }
 
                 // An Id that is not present still rewrites the file unchanged and reports success.
@@ -222,6 +237,11 @@ namespace DALINFCTool
                 if (string.IsNullOrEmpty(productData.Id))
                 {
                     return Response<string>.ErrorResponse("主键ID不能为空");
+                }
+
+                if (readFailed)
+                {
+                    return Response<string>.ErrorResponse("产品数据读取失败,无法保存");
                 }
 
                 if (dataDictionary.ContainsKey(productData.Id))
@@ -289,12 +309,13 @@ namespace DALINFCTool
         }
 
         /// <summary>
-        /// Reads the file on every call. A missing file gives an empty list. Read or parse errors
-        /// are logged and also give an empty list.
+        /// Reads the file on every call. A missing or empty file gives an empty list. A file that
+        /// cannot be read or parsed also gives an empty list, and writes refuse to overwrite it.
         /// </summary>
         public List<ProductData> ReadFile()
         {
             List<ProductData> list = new List<ProductData>();
+            readFailed = false;
             try
             {
                 string jsonString = null;
@@ -306,11 +327,15 @@ namespace DALINFCTool
                 if (jsonString != null)
                 {
                     list = JSONUtils<List<ProductData>>.ParseJSON(jsonString);
+                    // ParseJSON gives null for text it cannot parse; an empty file holds no products.
+                    readFailed = list == null && jsonString.Length > 0;
+                    list = list ?? new List<ProductData>();
                 }
             }
             catch (System.Exception ex)
             {
                 LogUtil.Info(TAG, "ReadFile, error " + ex.ToString());
+                readFailed = true;
             }
 
             return list;

@@ -1,4 +1,6 @@
+using System.IO;
 using System.Linq;
+using DALINFCTool.Source.Utils;
 using DALINFCTool;
 using Xunit;
 
@@ -62,6 +64,27 @@ namespace DALINFCTool.Tests
             ProductData noId = NewProduct("No id");
             noId.ProductId = 0;
             Assert.Equal("产品ID不能为空", manager.Insert(noId).Message);
+        }
+
+        [Fact]
+        public void DamagedFileIsNotOverwritten()
+        {
+            string file = Path.Combine(FileUtils.GetBaseFilePath("ProductData"), "ProductData.json");
+            ProductManager manager = ProductManager.Instance;
+            manager.Init();
+            string before = File.Exists(file) ? File.ReadAllText(file) : null;
+            File.WriteAllText(file, "[{\"Id\":\"a\",");
+            try
+            {
+                manager.Init();
+                Assert.False(manager.Insert(NewProduct("After damage")).IsSuccess());
+                Assert.Equal("[{\"Id\":\"a\",", File.ReadAllText(file));
+            }
+            finally
+            {
+                if (before == null) File.Delete(file); else File.WriteAllText(file, before);
+                manager.Init();
+            }
         }
     }
 }
