@@ -221,7 +221,13 @@ namespace DALINFCTool.Source.Device.Handle
                             if (newTag is TH_ISO15693)
                             {
                                 TH_ISO15693 myTag = (TH_ISO15693)newTag;
-                                myTag.ReadMultipleBlocks(readBlockIndex, readBlockCount, out ErrorCode, out mBuffer);
+                                UInt32 bufferLen = 0;
+                                ErrorCode = myTag.ReadMultipleBlocks(readBlockIndex, readBlockCount, out bufferLen, out mBuffer);
+                                if (ErrorCode != 0 || mBuffer == null)
+                                {
+                                    LogUtil.Info(TAG, "read data failed, error = " + ErrorCode);
+                                    continue;
+                                }
                                 LogUtil.Info(TAG, "read data = " + StringUtils.ByteToHexString(mBuffer));
                                 name = myTag.GetIDD();
                                 info = NFCDataUtils.ParseData(mBuffer);
@@ -278,8 +284,14 @@ namespace DALINFCTool.Source.Device.Handle
                             if (newTag is TH_ISO15693)
                             {
                                 TH_ISO15693 myTag = (TH_ISO15693)newTag;
-                                myTag.ReadMultipleBlocks((uint)NFCDefaultUtils.DALI_ADDRESS_MIN, (uint)NFCDefaultUtils.DALI_READ_ADDRESS_COUNT,
-                                    out ErrorCode, out mBuffer);
+                                UInt32 bufferLen = 0;
+                                ErrorCode = myTag.ReadMultipleBlocks((uint)NFCDefaultUtils.DALI_ADDRESS_MIN, (uint)NFCDefaultUtils.DALI_READ_ADDRESS_COUNT,
+                                    out bufferLen, out mBuffer);
+                                if (ErrorCode != 0 || mBuffer == null)
+                                {
+                                    LogUtil.Info(TAG, "read data failed, error = " + ErrorCode);
+                                    continue;
+                                }
                                 LogUtil.Info(TAG, "read data = " + StringUtils.ByteToHexString(mBuffer));
                                 name = myTag.GetIDD();
                                 info = NFCDataUtils.ParseData(mBuffer);
