@@ -26,6 +26,9 @@ namespace DALINFCTool.Source.Forms.Component.Common
             {
                 Close(); // 在计时到达后关闭提示消息框
             };
+            // The timer ends with the form, so a Close that Mono ignores while a modal dialog is
+            // open is tried again on the next tick.
+            FormClosed += (s, e) => timer.Dispose();
             timer.Start();
             UpdateLanguage();
         }
