@@ -58,8 +58,7 @@ namespace DALINFCTool.Source.Forms.Component.Common
         }
 
         /// <summary>
-        /// The dialog has already copied the edit into mKeyInfo; its working copy passed here
-        /// lacks the key name, so the tile reads mKeyInfo.
+        /// The dialog has already copied the edit into mKeyInfo, which the tile reads.
         /// </summary>
         private void KeyButtonConfigBtnSaveCallback(NFCKeyInfoDTO keyInfo)
         {

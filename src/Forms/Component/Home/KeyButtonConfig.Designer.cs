@@ -684,7 +684,8 @@ namespace DALINFCTool.Source.Forms.Component.Home
             mCurrentKeyInfo.ShortPressColorBlue = ColorWheelPicker.GetColorBlue();
             mCurrentKeyInfo.ShortPressColorW = ColorWheelPicker.GetColorW();
             mCurrentKeyInfo.ShortPressColorA = ColorWheelPicker.GetColorA();
-            mSourceKeyInfo.KeyName = string.Copy(KeyNameValueTextBox.Text);
+            mCurrentKeyInfo.KeyName = string.Copy(KeyNameValueTextBox.Text);
+            mSourceKeyInfo.KeyName = mCurrentKeyInfo.KeyName;
             mSourceKeyInfo.KeyAddressType = mCurrentKeyInfo.KeyAddressType;
             mSourceKeyInfo.KeyAddressValue = mCurrentKeyInfo.KeyAddressValue;
             mSourceKeyInfo.ShortPressFunctionEnable = mCurrentKeyInfo.ShortPressFunctionEnable;
