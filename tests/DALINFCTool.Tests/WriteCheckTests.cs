@@ -60,6 +60,24 @@ namespace DALINFCTool.Tests
 
 
         [Fact]
+        public void AddressAutoAddSkipsNoAddressAfterAFailedBatch()
+        {
+            // Maintenance mode refuses blank tags, so every batch fails.
+            AppConfigManager.Instance.UpdateWorkMode(0);
+            NFCProjectInfoDTO dto = NewProject();
+            using (var write = new WriteConfig(dto))
+            {
+                write.Show();
+                ((Source.UI.Switch.CustomSwitch)Find(write, "SwitchAddressAutoAdd")).ChangeSwitchSwitch(true);
+                ((Button)Find(write, "BtnStart")).PerformClick();
+                Assert.True(WaitFor(() => Find(write, "LabelWriteFailedCount").Text == "4"));
+                ((Button)Find(write, "BtnStart")).PerformClick();
+                Assert.Equal("9", Find(write, "LabelWriteAddress").Text);
+            }
+            Assert.Equal(9, dto.DALIAddress);
+        }
+
+        [Fact]
         public void WriteConfigWritesTheProjectOnEveryTagAndCheckConfigListsThem()
         {
             // An initial write (production mode, init write on) puts the base info on blank tags.

@@ -190,7 +190,7 @@ namespace DALINFCTool.Source.Forms.Component.Home
             {
                 StopWriteThread();
                 System.Threading.Thread.Sleep(200);
-                if (mWriteDataThread == null)
+                if (mWriteDataThread == null && mWriteThreadStatus == WriteThreadStatus.Start)
                 {
                     // Cleared before the new thread starts; otherwise a flag left set by an
                     // earlier stop would end the loop at once.
@@ -259,8 +259,8 @@ namespace DALINFCTool.Source.Forms.Component.Home
         /// </summary>
         private void WriteThreadHandle()
         {
-            // Runs until mWriteDataStop is set. count is 0 for the first batch and rises only
-            // after a batch is written, so the first batch always keeps the entered address.
+            // Runs until mWriteDataStop is set. count is 0 for the first batch and after a batch
+            // with no successful tag, so such a batch always keeps the current address.
             int count = 0;
             while (true)
             {
@@ -297,7 +297,7 @@ namespace DALINFCTool.Source.Forms.Component.Home
                 {
                     break;
                 }
-                count++;
+                count = HasWriteSuccess() ? count + 1 : 0;
                 if (mWriteDataStop)
                 {
                     break;
@@ -312,6 +312,18 @@ namespace DALINFCTool.Source.Forms.Component.Home
                     break;
                 }
             }
+        }
+
+        private bool HasWriteSuccess()
+        {
+            foreach (WriteInfoControl control in mWriteInfoControlMap.Values)
+            {
+                if (control.Result == DeviceReadResultEnum.Success)
+                {
+                    return true;
+                }
+            }
+            return false;
         }
 
         /// <summary>
