@@ -831,6 +831,7 @@ namespace DALINFCTool.Source.Forms
             ColorTempScene9Label.Name = "ColorTempScene9Label";
             ColorTempScene9Label.Size = new System.Drawing.Size(132, 25);
             ColorTempScene9Label.TabIndex = 63;
+            ColorTempScene9Label.Tag = "8";
             ColorTempScene9Label.Text = "0";
             ColorTempScene9Label.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             ColorTempScene9Label.Visible = false;
