@@ -650,7 +650,7 @@ public partial class UpdateConfigForm : Form
         HumanLightSensorDetectedSceneGroup12.Name = "HumanLightSensorDetectedSceneGroup12";
         HumanLightSensorDetectedSceneGroup12.Size = new Size(67, 42);
         HumanLightSensorDetectedSceneGroup12.TabIndex = 48;
-        HumanLightSensorDetectedSceneGroup12.Tag = "13";
+        HumanLightSensorDetectedSceneGroup12.Tag = "12";
         HumanLightSensorDetectedSceneGroup12.Text = "12";
         HumanLightSensorDetectedSceneGroup12.TextAlign = ContentAlignment.MiddleCenter;
         //
