@@ -54,7 +54,7 @@ namespace DALINFCTool.Source.Forms
             // The same rule applies as for the time index: 0 means use the default unit.
             this.GradientExtUnitComboBox.SelectedIndex = dto.GradientExtUnit == 0 ? NFCDefaultUtils.GRADIENT_EXT_UNIT_DEFAULT : dto.GradientExtUnit;
             // The selected time item must parse as an integer.
-            this.GradientExtTimeResultLabel.Text = int.Parse(GradientExtTimeComboBox.SelectedItem.ToString()) * NFCTimeUnitUtils.GetNFCTimeUnitModelById(NFCDefaultUtils.GRADIENT_EXT_UNIT_DEFAULT).CalculatedValue + NFCTimeUnitUtils.GetNFCTimeUnitModelById(NFCDefaultUtils.GRADIENT_EXT_UNIT_DEFAULT).Unit;
+            this.GradientExtTimeResultLabel.Text = int.Parse(GradientExtTimeComboBox.SelectedItem.ToString()) * NFCTimeUnitUtils.GetNFCTimeUnitModelById(this.GradientExtUnitComboBox.SelectedIndex).CalculatedValue + NFCTimeUnitUtils.GetNFCTimeUnitModelById(this.GradientExtUnitComboBox.SelectedIndex).Unit;
 
         }
 
