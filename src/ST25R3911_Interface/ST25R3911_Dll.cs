@@ -164,7 +164,7 @@ namespace ST25R3911_Interface
         public static extern ST25R3911ComError kovioInitialise(int handle);
 
         [DllImport("ST25R3911DISCOComm.dll", EntryPoint = "_kovioRead@12", CallingConvention = CallingConvention.StdCall)]
-        public static extern ST25R3911ComError kovioRead(int handle, out byte[] uid, ref uint uid_size);
+        public static extern ST25R3911ComError kovioRead(int handle, byte[] uid, ref uint uid_size);
 
         [DllImport("ST25R3911DISCOComm.dll", EntryPoint = "_nfcDeInitialize@4", CallingConvention = CallingConvention.StdCall)]
         public static extern ST25R3911ComError nfcDeInitialize(int handle);
@@ -275,7 +275,7 @@ namespace ST25R3911_Interface
         public static extern ST25R3911ComError topazReadAll(int handle, byte[] uid, sbyte[] buffer, uint[] sizeof_buffer);
 
         [DllImport("ST25R3911DISCOComm.dll", EntryPoint = "_topazReadUID@12", CallingConvention = CallingConvention.StdCall)]
-        public static extern ST25R3911ComError topazReadUID(int handle, out byte[] uid, out byte[] hr);
+        public static extern ST25R3911ComError topazReadUID(int handle, byte[] uid, byte[] hr);
 
         [DllImport("ST25R3911DISCOComm.dll", EntryPoint = "_topazWriteByte@16", CallingConvention = CallingConvention.StdCall)]
         public static extern ST25R3911ComError topazWriteByte(int handle, byte[] uid, byte addr, byte data);
