@@ -80,10 +80,14 @@ namespace DALINFCTool.Source.UI.NumericUpDown
         private void UpdateTextBox(int newValue)
         {
             int adjustedValue = newValue;
-            this.value = adjustedValue;
+            string newText = adjustedValue.ToString() + unit;
             // Setting Text raises TextChanged when the text changes, so this path also runs
             // ValueChanging, the range check and ValueChanged.
-            TextBox.Text = adjustedValue.ToString() + unit;
+            TextBox.Text = newText;
+            if (TextBox.Text == newText)
+            {
+                this.value = adjustedValue;
+            }
         }
 
         private void BtnIncrease_Click(object sender, EventArgs e)
@@ -189,6 +193,12 @@ namespace DALINFCTool.Source.UI.NumericUpDown
             if (!int.TryParse(text, out int newValue))
             {
                 textBox.Text = value.ToString() + unit;
+                return;
+            }
+            if (btnChangeValue)
+            {
+                UpdateTextBox(newValue);
+                ValueChanged?.Invoke(this, EventArgs.Empty);
                 return;
             }
             var result = JudgeValueChanging(newValue);
