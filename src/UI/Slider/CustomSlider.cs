@@ -385,9 +385,8 @@ namespace DALINFCTool.Source.UI.Slider
 
         private void UpdateValueFromMousePosition(Point mouseLocation)
         {
-            // Moves into track coordinates by a fixed 50 pixels, which is the default
-            // MinLableWidth, then clamps to 0..SliderWidth.
-            int mouseX = mouseLocation.X - 50;
+            // Moves into track coordinates by MinLableWidth, then clamps to 0..SliderWidth.
+            int mouseX = mouseLocation.X - MinLableWidth;
             mouseX = Math.Max(0, Math.Min(mouseX, SliderWidth));
 
             int sliderThumbXmax = (int)(((double)(MaxValue - Minimum) / (Maximum - Minimum)) * (SliderWidth - ThumbSize));
