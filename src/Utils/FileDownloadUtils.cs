@@ -76,7 +76,7 @@ namespace DALINFCTool.Source.Utils
                         byte[] block = new byte[blockLength];
                         do
                         {
-                            if ((offset + blockLength) >= fileTotalLength)
+                            if (fileTotalLength >= 0 && (offset + blockLength) >= fileTotalLength)
                             {
                                 readLength = fileTotalLength - offset;
                             }
@@ -94,7 +94,7 @@ namespace DALINFCTool.Source.Utils
                             offset += length;
 
                             // 进度更新
-                            progress = (int)((offset * 100.0) / fileTotalLength);
+                            progress = fileTotalLength > 0 ? (int)((offset * 100.0) / fileTotalLength) : 0;
                             if (lastProgress != progress)
                             {
                                 lastProgress = progress;
@@ -106,6 +106,12 @@ namespace DALINFCTool.Source.Utils
                             }
 
                         } while (offset != fileTotalLength);
+
+                        // 未提供文件大小时，以读取到流结束为准
+                        if (fileTotalLength < 0)
+                        {
+                            fileTotalLength = offset;
+                        }
 
                         if (offset == fileTotalLength)
                         {
