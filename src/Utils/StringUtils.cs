@@ -383,7 +383,7 @@ namespace DALINFCTool.Source.Utils
         /// <returns></returns>
         public static bool IsEmpty(string str)
         {
-            return str == null;
+            return str == null || str.Length == 0;
         }
 
         /// <summary>
@@ -432,8 +432,7 @@ namespace DALINFCTool.Source.Utils
             {
                 if (trim)
                 {
-                    // Cuts at the first zero byte. A zero at index 0 leaves the buffer whole,
-                    // since only index above 0 triggers the copy.
+                    // Cuts at the first zero byte. A zero at index 0 leaves an empty buffer.
                     int index = -1;
                     for (int length = buffer.Length, i = 0; i < length; i++)
                     {
@@ -444,9 +443,9 @@ namespace DALINFCTool.Source.Utils
                             break;
                         }
                     }
-                    if (index > 0)
+                    if (index >= 0)
                     {
-                        buffer = ByteUtils.CopyBuffer(buffer, 0, index);
+                        buffer = index > 0 ? ByteUtils.CopyBuffer(buffer, 0, index) : new byte[0];
                     }
                 }
                 result = ToUTF8String(buffer);
