@@ -121,7 +121,7 @@ namespace DALINFCTool.Source.Forms
                 // sceneMap fall back to the defaults, and extra sceneMap keys are ignored.
                 int brightValue = sceneMap.ContainsKey(item.Key) ? sceneMap[item.Key].Brightness : NFCDefaultUtils.SCENE_BRIGHTNESS_DEFAULT;
                 int colorTempValue = sceneMap.ContainsKey(item.Key) ? sceneMap[item.Key].ColorTemp : NFCDefaultUtils.SCENE_COLOR_TEMP_DEFAULT;
-                var panel = (Panel)(object)item.Value["ScenePanel"];
+                var panel = (Panel)item.Value["ScenePanel"];
                 // The open colours are reapplied on every draw so that a scene greyed as invalid
                 // in an earlier draw is restored when its value changes.
                 panel.BackColor = ColorContant.COLOR_OPEN;
@@ -129,17 +129,17 @@ namespace DALINFCTool.Source.Forms
                 // shorter.
                 panel.Height = mScencePanelHeightMap[item.Key] - (NFCProductTypeUtils.IsDT8(ProductId) ? 0 : 8);
 
-                var sceneLabel = (Label)(object)item.Value["SceneLabel"];
+                var sceneLabel = (Label)item.Value["SceneLabel"];
                 // Keys are zero-based, while the shown scene number is one-based: key 0 shows as
                 // scene 1.
                 sceneLabel.Text = LanguageManager.Instance.GetString("SceneItem") + (item.Key + 1);
-                var colorTempLabel = ((Label)(object)item.Value["ColorTempSceneLabel"]);
+                var colorTempLabel = (Label)item.Value["ColorTempSceneLabel"];
                 colorTempLabel.Text = colorTempValue.ToString();
 
-                var brightnessValueLabel = ((Label)(object)item.Value["BrightnessValueSceneLabel"]);
-                var brightnessRatoLabel = ((Label)(object)item.Value["BrightnessRatoSceneLabel"]);
-                var brightnessViewLabel = ((Label)(object)item.Value["BrightnessViewLabel"]);
-                var colorTempViewLabel = ((Label)(object)item.Value["ColorTempViewLabel"]);
+                var brightnessValueLabel = (Label)item.Value["BrightnessValueSceneLabel"];
+                var brightnessRatoLabel = (Label)item.Value["BrightnessRatoSceneLabel"];
+                var brightnessViewLabel = (Label)item.Value["BrightnessViewLabel"];
+                var colorTempViewLabel = (Label)item.Value["ColorTempViewLabel"];
                 DrawColorTempViewLabel(colorTempValue, colorTempViewLabel);
                 colorTempViewLabel.Visible = NFCProductTypeUtils.IsDT8(ProductId);
                 brightnessValueLabel.Text = brightValue.ToString();
@@ -216,9 +216,9 @@ namespace DALINFCTool.Source.Forms
                 // items.
                 for (int i = 0; i < cloCount; i++)
                 {
-                    var cloItemSwitch = (CustomSwitch)(object)mCLOComponentMap[i][CLO_KEY_OPEN_SWITCH];
+                    var cloItemSwitch = (CustomSwitch)mCLOComponentMap[i][CLO_KEY_OPEN_SWITCH];
                     var cloElapseTimeComboBox = mCLOComponentMap[i][CLO_KEY_TIME_COMBO_BOX] as ComboBox;
-                    var cloBrightnessNumeric = (CustomNumericUpDown)(object)mCLOComponentMap[i][CLO_KEY_BRIGHTNESS_NUMERIC];
+                    var cloBrightnessNumeric = (CustomNumericUpDown)mCLOComponentMap[i][CLO_KEY_BRIGHTNESS_NUMERIC];
 
                     timeTextValue = nFCProjectInfoDTO.CloInfo.DataList[i].Time.ToString() ?? "";
                     // A stored time that isn't one of the combo box items falls back to the first
@@ -240,9 +240,9 @@ namespace DALINFCTool.Source.Forms
                 // previously loaded device don't linger.
                 for (int i = cloCount; i < NFCDefaultUtils.CLO_COUNT; i++)
                 {
-                    var cloItemSwitch = (CustomSwitch)(object)mCLOComponentMap[i][CLO_KEY_OPEN_SWITCH];
+                    var cloItemSwitch = (CustomSwitch)mCLOComponentMap[i][CLO_KEY_OPEN_SWITCH];
                     var cloElapseTimeComboBox = mCLOComponentMap[i][CLO_KEY_TIME_COMBO_BOX] as ComboBox;
-                    var cloBrightnessNumeric = (CustomNumericUpDown)(object)mCLOComponentMap[i][CLO_KEY_BRIGHTNESS_NUMERIC];
+                    var cloBrightnessNumeric = (CustomNumericUpDown)mCLOComponentMap[i][CLO_KEY_BRIGHTNESS_NUMERIC];
 
                     timeTextValue = NFCDefaultUtils.CLO_TIME_DEFAULT.ToString() ?? "";
                     if (cloElapseTimeComboBox.Items.Contains(timeTextValue))
@@ -263,9 +263,9 @@ namespace DALINFCTool.Source.Forms
                 // A null or empty list resets every CLO slot to defaults.
                 foreach (var item in mCLOComponentMap)
                 {
-                    var cloItemSwitch = (CustomSwitch)(object)mCLOComponentMap[item.Key][CLO_KEY_OPEN_SWITCH];
+                    var cloItemSwitch = (CustomSwitch)mCLOComponentMap[item.Key][CLO_KEY_OPEN_SWITCH];
                     var cloElapseTimeComboBox = mCLOComponentMap[item.Key][CLO_KEY_TIME_COMBO_BOX] as ComboBox;
-                    var cloBrightnessNumeric = (CustomNumericUpDown)(object)mCLOComponentMap[item.Key][CLO_KEY_BRIGHTNESS_NUMERIC];
+                    var cloBrightnessNumeric = (CustomNumericUpDown)mCLOComponentMap[item.Key][CLO_KEY_BRIGHTNESS_NUMERIC];
 
                     timeTextValue = NFCDefaultUtils.CLO_TIME_DEFAULT.ToString() ?? "";
                     if (cloElapseTimeComboBox.Items.Contains(timeTextValue))
