@@ -261,27 +261,27 @@ namespace DALINFCTool
             Padding padding = new Padding(5);
             foreach (ProductData item in productDataList)
             {
-                int num = this.ProductDataGridView.Rows.Add();
-                this.ProductDataGridView.Rows[num].Cells[0].Value = item.Id;
-                this.ProductDataGridView.Rows[num].Cells[1].Value = item.ProductName;
-                this.ProductDataGridView.Rows[num].Cells[2].Value = item.ProductType;
+                int rowIndex = this.ProductDataGridView.Rows.Add();
+                this.ProductDataGridView.Rows[rowIndex].Cells[0].Value = item.Id;
+                this.ProductDataGridView.Rows[rowIndex].Cells[1].Value = item.ProductName;
+                this.ProductDataGridView.Rows[rowIndex].Cells[2].Value = item.ProductType;
                 // Shown as lowercase hex padded to eight digits, e.g. 0x1A2B becomes "0x00001a2b".
-                this.ProductDataGridView.Rows[num].Cells[3].Value =
+                this.ProductDataGridView.Rows[rowIndex].Cells[3].Value =
                     "0x" + item.ProductId.ToString("x8");
-                this.ProductDataGridView.Rows[num].Cells[4].Value = item.GTINCode;
-                this.ProductDataGridView.Rows[num].Cells[5].Value = item.MaxElectricity;
-                this.ProductDataGridView.Rows[num].Cells[6].Value = item.MinOutputVoltage;
-                this.ProductDataGridView.Rows[num].Cells[7].Value = item.MaxOutputVoltage;
+                this.ProductDataGridView.Rows[rowIndex].Cells[4].Value = item.GTINCode;
+                this.ProductDataGridView.Rows[rowIndex].Cells[5].Value = item.MaxElectricity;
+                this.ProductDataGridView.Rows[rowIndex].Cells[6].Value = item.MinOutputVoltage;
+                this.ProductDataGridView.Rows[rowIndex].Cells[7].Value = item.MaxOutputVoltage;
                 // The columns are text-box columns, so each row's two action cells are swapped for
                 // button cells here. The swap must come before the Value assignments below, or the
                 // text would land on the discarded cells.
-                this.ProductDataGridView.Rows[num].Cells[updateColumnIndex] =
+                this.ProductDataGridView.Rows[rowIndex].Cells[updateColumnIndex] =
                     new CustomDataGridViewButtonCell(Color.FromArgb(255, 50, 115, 243), padding);
-                this.ProductDataGridView.Rows[num].Cells[deleteColumnIndex] =
+                this.ProductDataGridView.Rows[rowIndex].Cells[deleteColumnIndex] =
                     new CustomDataGridViewButtonCell(Color.FromArgb(255, 255, 107, 107), padding);
-                this.ProductDataGridView.Rows[num].Cells[updateColumnIndex].Value =
+                this.ProductDataGridView.Rows[rowIndex].Cells[updateColumnIndex].Value =
                     LanguageManager.Instance.GetString("Update");
-                this.ProductDataGridView.Rows[num].Cells[deleteColumnIndex].Value =
+                this.ProductDataGridView.Rows[rowIndex].Cells[deleteColumnIndex].Value =
                     LanguageManager.Instance.GetString("Delete");
             }
         }

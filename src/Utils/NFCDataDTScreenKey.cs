@@ -24,36 +24,36 @@ namespace DALINFCTool.Source.Utils
             {
                 return;
             }
-            int num = 0; int num2 = NFCDataFieldUtils.SCREEN_KEY_DEVICE_SHORT_ADDRESS.Address;
+            int size = 0; int address = NFCDataFieldUtils.SCREEN_KEY_DEVICE_SHORT_ADDRESS.Address;
             // Fields must lie back to back. An offset that starts no known field ends the walk, so
             // nothing after a gap is read.
-            while (num2 < buffer.Length)
+            while (address < buffer.Length)
             {
-                if (NFCDataFieldUtils.SCREEN_KEY_DEVICE_SHORT_ADDRESS.Address == num2)
+                if (NFCDataFieldUtils.SCREEN_KEY_DEVICE_SHORT_ADDRESS.Address == address)
                 {
-                    num = NFCDataFieldUtils.SCREEN_KEY_DEVICE_SHORT_ADDRESS.Size;
-                    dto.DeviceShortAddress = NFCDataUtils.BufferToIntBigEndian(buffer, num2);
-                    num2 += num;
+                    size = NFCDataFieldUtils.SCREEN_KEY_DEVICE_SHORT_ADDRESS.Size;
+                    dto.DeviceShortAddress = NFCDataUtils.BufferToIntBigEndian(buffer, address);
+                    address += size;
                 }
-                else if (NFCDataFieldUtils.SCREEN_KEY_BACKLIGHT_BRIGHTNESS_TIME.Address == num2)
+                else if (NFCDataFieldUtils.SCREEN_KEY_BACKLIGHT_BRIGHTNESS_TIME.Address == address)
                 {
-                    num = NFCDataFieldUtils.SCREEN_KEY_BACKLIGHT_BRIGHTNESS_TIME.Size;
+                    size = NFCDataFieldUtils.SCREEN_KEY_BACKLIGHT_BRIGHTNESS_TIME.Size;
                     // Backlight block layout: byte 0 is enable, byte 1 is brightness, and bytes
                     // 2–3 are the duration as a big-endian 16-bit value.
-                    dto.BacklightEnable = NFCDataUtils.BufferToByte(buffer, num2) & 255;
-                    dto.BacklightBrightness = (byte)(NFCDataUtils.BufferToByte(buffer, num2 + 1) & 255);
-                    dto.BacklightDuration = (short)(NFCDataUtils.BufferToShortBigEndian(buffer, num2 + 2) & 65535);
-                    num2 += num;
+                    dto.BacklightEnable = NFCDataUtils.BufferToByte(buffer, address) & 255;
+                    dto.BacklightBrightness = (byte)(NFCDataUtils.BufferToByte(buffer, address + 1) & 255);
+                    dto.BacklightDuration = (short)(NFCDataUtils.BufferToShortBigEndian(buffer, address + 2) & 65535);
+                    address += size;
                 }
-                else if (NFCDataFieldUtils.SCREEN_KEY_APP_CONTROL_MODE.Address == num2)
+                else if (NFCDataFieldUtils.SCREEN_KEY_APP_CONTROL_MODE.Address == address)
                 {
-                    num = NFCDataFieldUtils.SCREEN_KEY_APP_CONTROL_MODE.Size;
-                    dto.AppControlMode = NFCDataUtils.BufferToIntBigEndian(buffer, num2);
-                    num2 += num;
+                    size = NFCDataFieldUtils.SCREEN_KEY_APP_CONTROL_MODE.Size;
+                    dto.AppControlMode = NFCDataUtils.BufferToIntBigEndian(buffer, address);
+                    address += size;
                 }
                 else
                 {
-                    if (NFCDataFieldUtils.SCREEN_KEY_N_KEY_ADDRESS.Address != num2)
+                    if (NFCDataFieldUtils.SCREEN_KEY_N_KEY_ADDRESS.Address != address)
                     {
                         break;
                     }
@@ -68,30 +68,30 @@ namespace DALINFCTool.Source.Utils
                     // name. Exactly KeyCount records are consumed before the PS block.
                     for (int i = 0; i < dto.KeyCount; i++)
                     {
-                        num = NFCDataFieldUtils.SCREEN_KEY_N_KEY_ADDRESS.Size;
+                        size = NFCDataFieldUtils.SCREEN_KEY_N_KEY_ADDRESS.Size;
                         nfcKeyInfoDTO = new NFCKeyInfoDTO();
                         key_infomap[i] = nfcKeyInfoDTO;
                         // Byte 0 of the address block is skipped. The type is bytes 1–2
                         // big-endian, and the value is byte 3.
-                        nfcKeyInfoDTO.KeyAddressType = (short)(NFCDataUtils.BufferToShortBigEndian(buffer, num2 + 1) & 65535);
-                        nfcKeyInfoDTO.KeyAddressValue = (byte)(NFCDataUtils.BufferToByte(buffer, num2 + 3) & 255);
-                        num2 += num;
-                        num = NFCDataFieldUtils.SCREEN_KEY_N_KEY_ACTION_HIGH.Size;
+                        nfcKeyInfoDTO.KeyAddressType = (short)(NFCDataUtils.BufferToShortBigEndian(buffer, address + 1) & 65535);
+                        nfcKeyInfoDTO.KeyAddressValue = (byte)(NFCDataUtils.BufferToByte(buffer, address + 3) & 255);
+                        address += size;
+                        size = NFCDataFieldUtils.SCREEN_KEY_N_KEY_ACTION_HIGH.Size;
                         // Action-high layout: byte 0 is enable, byte 1 is function type, byte 2 is
                         // brightness or scene index, and byte 3 is red.
-                        shortPressEnableB = NFCDataUtils.BufferToByte(buffer, num2);
-                        byte shortPressFunctionTypeHighByte = NFCDataUtils.BufferToByte(buffer, num2 + 1);
-                        shortPressBrightnessOrSceneIndexB = NFCDataUtils.BufferToByte(buffer, num2 + 2);
-                        shortPressColorRedB = NFCDataUtils.BufferToByte(buffer, num2 + 3);
-                        num2 += num;
-                        num = NFCDataFieldUtils.SCREEN_KEY_N_KEY_ACTION_LOW.Size;
+                        shortPressEnableB = NFCDataUtils.BufferToByte(buffer, address);
+                        byte shortPressFunctionTypeHighByte = NFCDataUtils.BufferToByte(buffer, address + 1);
+                        shortPressBrightnessOrSceneIndexB = NFCDataUtils.BufferToByte(buffer, address + 2);
+                        shortPressColorRedB = NFCDataUtils.BufferToByte(buffer, address + 3);
+                        address += size;
+                        size = NFCDataFieldUtils.SCREEN_KEY_N_KEY_ACTION_LOW.Size;
                         // The four action-low bytes have no fixed meaning; the function type below
                         // decides how they are read.
-                        shortPressColorTempB = NFCDataUtils.BufferToByte(buffer, num2);
-                        shortPressCoordinateXB = NFCDataUtils.BufferToByte(buffer, num2 + 1);
-                        shortPressColorGreenOrCoordinateYB = NFCDataUtils.BufferToByte(buffer, num2 + 2);
-                        shortPressColorBBlueB = NFCDataUtils.BufferToByte(buffer, num2 + 3);
-                        num2 += num;
+                        shortPressColorTempB = NFCDataUtils.BufferToByte(buffer, address);
+                        shortPressCoordinateXB = NFCDataUtils.BufferToByte(buffer, address + 1);
+                        shortPressColorGreenOrCoordinateYB = NFCDataUtils.BufferToByte(buffer, address + 2);
+                        shortPressColorBBlueB = NFCDataUtils.BufferToByte(buffer, address + 3);
+                        address += size;
                         nfcKeyInfoDTO.ShortPressFunctionEnable = (byte)(shortPressEnableB & 255);
                         keyFunctionTypeValue = (byte)(shortPressFunctionTypeHighByte & 255);
                         nfcKeyInfoDTO.ShortPressFunctionType = (byte)keyFunctionTypeValue;
@@ -140,19 +140,19 @@ namespace DALINFCTool.Source.Utils
                             nfcKeyInfoDTO.ShortPressColorW = (byte)(shortPressColorGreenOrCoordinateYB & 255);
                             nfcKeyInfoDTO.ShortPressColorA = (byte)(shortPressColorBBlueB & 255);
                         }
-                        num = NFCDataFieldUtils.SCREEN_KEY_N_KEY_NAME.Size;
-                        byte[] array = new byte[num];
+                        size = NFCDataFieldUtils.SCREEN_KEY_N_KEY_NAME.Size;
+                        byte[] keyNameBuffer = new byte[size];
                         // Array.Copy throws if fewer than the name-field size in bytes remain from
-                        // num2.
-                        Array.Copy(buffer, num2, array, 0, num);
-                        nfcKeyInfoDTO.KeyName = NFCDataUtils.GetKeyNameFromBuffer(array);
-                        num2 += num;
+                        // address.
+                        Array.Copy(buffer, address, keyNameBuffer, 0, size);
+                        nfcKeyInfoDTO.KeyName = NFCDataUtils.GetKeyNameFromBuffer(keyNameBuffer);
+                        address += size;
                     }
                     // The PS block directly follows the last key record, so its offset moves with
                     // KeyCount.
-                    num = NFCDataFieldUtils.SCREEN_KEY_DALI_PS.Size;
-                    dto.PSOpen = NFCDataUtils.BufferToIntBigEndian(buffer, num2);
-                    num2 += num;
+                    size = NFCDataFieldUtils.SCREEN_KEY_DALI_PS.Size;
+                    dto.PSOpen = NFCDataUtils.BufferToIntBigEndian(buffer, address);
+                    address += size;
                 }
             }
         }
@@ -163,8 +163,8 @@ namespace DALINFCTool.Source.Utils
         /// </summary>
         public static System.Collections.Generic.List<NFCDataItem> Pack(NFCProjectInfoDTO dto)
         {
-            int num = 0;
-            byte[] array = null;
+            int address = 0;
+            byte[] buffer = null;
             NFCDataItem nfcDataItem = null;
             System.Collections.Generic.List<NFCDataItem> list = null;
             System.Collections.Generic.Dictionary<int, bool> parameterStatusMap = null;
@@ -174,30 +174,30 @@ namespace DALINFCTool.Source.Utils
                 parameterStatusMap = dto.ParameterStatusMap;
                 if (NFCDataUtils.IsViewIdEnabled(parameterStatusMap, NFCParameterTypeUtils.DEVICE_SHORT_ADDRESS.ViewId))
                 {
-                    num = NFCDataFieldUtils.SCREEN_KEY_DEVICE_SHORT_ADDRESS.Address;
-                    array = NFCDataUtils.BlockBuffer();
-                    NFCDataUtils.IntToBufferBigEndian(dto.DeviceShortAddress, array, 0);
-                    nfcDataItem = new NFCDataItem(num, array);
+                    address = NFCDataFieldUtils.SCREEN_KEY_DEVICE_SHORT_ADDRESS.Address;
+                    buffer = NFCDataUtils.BlockBuffer();
+                    NFCDataUtils.IntToBufferBigEndian(dto.DeviceShortAddress, buffer, 0);
+                    nfcDataItem = new NFCDataItem(address, buffer);
                     list.Add(nfcDataItem);
                 }
 
                 if (NFCDataUtils.IsViewIdEnabled(parameterStatusMap, NFCParameterTypeUtils.BACKLIGHT.ViewId))
                 {
-                    num = NFCDataFieldUtils.SCREEN_KEY_BACKLIGHT_BRIGHTNESS_TIME.Address;
-                    array = NFCDataUtils.BlockBuffer();
-                    NFCDataUtils.ByteToBuffer((byte)dto.BacklightEnable, array, 0);
-                    NFCDataUtils.ByteToBuffer((byte)dto.BacklightBrightness, array, 1);
-                    NFCDataUtils.ShortToBufferBigEndian((short)dto.BacklightDuration, array, 2);
-                    nfcDataItem = new NFCDataItem(num, array);
+                    address = NFCDataFieldUtils.SCREEN_KEY_BACKLIGHT_BRIGHTNESS_TIME.Address;
+                    buffer = NFCDataUtils.BlockBuffer();
+                    NFCDataUtils.ByteToBuffer((byte)dto.BacklightEnable, buffer, 0);
+                    NFCDataUtils.ByteToBuffer((byte)dto.BacklightBrightness, buffer, 1);
+                    NFCDataUtils.ShortToBufferBigEndian((short)dto.BacklightDuration, buffer, 2);
+                    nfcDataItem = new NFCDataItem(address, buffer);
                     list.Add(nfcDataItem);
                 }
 
                 if (NFCDataUtils.IsViewIdEnabled(parameterStatusMap, NFCParameterTypeUtils.APP_CONTROL_MODE.ViewId))
                 {
-                    num = NFCDataFieldUtils.SCREEN_KEY_APP_CONTROL_MODE.Address;
-                    array = NFCDataUtils.BlockBuffer();
-                    NFCDataUtils.IntToBufferBigEndian(dto.AppControlMode, array, 0);
-                    nfcDataItem = new NFCDataItem(num, array);
+                    address = NFCDataFieldUtils.SCREEN_KEY_APP_CONTROL_MODE.Address;
+                    buffer = NFCDataUtils.BlockBuffer();
+                    NFCDataUtils.IntToBufferBigEndian(dto.AppControlMode, buffer, 0);
+                    nfcDataItem = new NFCDataItem(address, buffer);
                     list.Add(nfcDataItem);
                 }
 
@@ -207,90 +207,90 @@ namespace DALINFCTool.Source.Utils
                     // Key record addresses are accumulated here rather than looked up. Parse and
                     // Pack agree only while the address, action-high and action-low field sizes
                     // equal BLOCK_SIZE.
-                    num = NFCDataFieldUtils.SCREEN_KEY_N_KEY_ADDRESS.Address;
-                    byte[] array2 = null; byte[] array3 = null; int keyFunctionTypeValue = 0;
+                    address = NFCDataFieldUtils.SCREEN_KEY_N_KEY_ADDRESS.Address;
+                    byte[] actionHighBuffer = null; byte[] actionLowBuffer = null; int keyFunctionTypeValue = 0;
                     for (int i = 0; i < dto.KeyCount; i++)
                     {
                         // A null key entry is still written, as blocks with no fields filled, so
                         // the record count always matches KeyCount.
                         nfcKeyInfoDTO = dto.KeyInfoMap[i];
-                        array = NFCDataUtils.BlockBuffer();
+                        buffer = NFCDataUtils.BlockBuffer();
                         if (nfcKeyInfoDTO != null)
                         {
                             // Same layout Parse reads: type at bytes 1–2 big-endian, value at byte
                             // 3, byte 0 not written.
-                            NFCDataUtils.ShortToBufferBigEndian((short)(nfcKeyInfoDTO.KeyAddressType & 65535), array, 1);
-                            NFCDataUtils.ByteToBuffer((byte)(nfcKeyInfoDTO.KeyAddressValue & 255), array, 3);
+                            NFCDataUtils.ShortToBufferBigEndian((short)(nfcKeyInfoDTO.KeyAddressType & 65535), buffer, 1);
+                            NFCDataUtils.ByteToBuffer((byte)(nfcKeyInfoDTO.KeyAddressValue & 255), buffer, 3);
                         }
 
-                        nfcDataItem = new NFCDataItem(num, array);
+                        nfcDataItem = new NFCDataItem(address, buffer);
                         list.Add(nfcDataItem);
-                        num += NFCDataFieldUtils.BLOCK_SIZE.Size;
-                        array2 = NFCDataUtils.BlockBuffer();
-                        array3 = NFCDataUtils.BlockBuffer();
+                        address += NFCDataFieldUtils.BLOCK_SIZE.Size;
+                        actionHighBuffer = NFCDataUtils.BlockBuffer();
+                        actionLowBuffer = NFCDataUtils.BlockBuffer();
 
                         if (nfcKeyInfoDTO != null)
                         {
-                            NFCDataUtils.ByteToBuffer((byte)(nfcKeyInfoDTO.ShortPressFunctionEnable & 255), array2, 0);
-                            NFCDataUtils.ByteToBuffer((byte)(nfcKeyInfoDTO.ShortPressFunctionType & 255), array2, 1); keyFunctionTypeValue = nfcKeyInfoDTO.ShortPressFunctionType;
+                            NFCDataUtils.ByteToBuffer((byte)(nfcKeyInfoDTO.ShortPressFunctionEnable & 255), actionHighBuffer, 0);
+                            NFCDataUtils.ByteToBuffer((byte)(nfcKeyInfoDTO.ShortPressFunctionType & 255), actionHighBuffer, 1); keyFunctionTypeValue = nfcKeyInfoDTO.ShortPressFunctionType;
                             // Payload placement mirrors Parse. A function type matching none of
                             // these branches writes only enable and type.
                             if (KeyFunctionTypeEnumUtil.IsScene(keyFunctionTypeValue))
                             {
-                                NFCDataUtils.ByteToBuffer((byte)(nfcKeyInfoDTO.ShortPressSceneIndex & 255), array2, 2);
+                                NFCDataUtils.ByteToBuffer((byte)(nfcKeyInfoDTO.ShortPressSceneIndex & 255), actionHighBuffer, 2);
                             }
                             else if (KeyFunctionTypeEnumUtil.IsBrightness(keyFunctionTypeValue))
                             {
-                                NFCDataUtils.ByteToBuffer((byte)(nfcKeyInfoDTO.ShortPressBrightness & 255), array2, 2);
+                                NFCDataUtils.ByteToBuffer((byte)(nfcKeyInfoDTO.ShortPressBrightness & 255), actionHighBuffer, 2);
                             }
                             else if (KeyFunctionTypeEnumUtil.IsBrightnessColorTemp(keyFunctionTypeValue))
                             {
-                                NFCDataUtils.ByteToBuffer((byte)(nfcKeyInfoDTO.ShortPressBrightness & 255), array2, 2);
-                                NFCDataUtils.ShortToBufferBigEndian((short)(nfcKeyInfoDTO.ShortPressColorTemp & 65535), array3, 0);
+                                NFCDataUtils.ByteToBuffer((byte)(nfcKeyInfoDTO.ShortPressBrightness & 255), actionHighBuffer, 2);
+                                NFCDataUtils.ShortToBufferBigEndian((short)(nfcKeyInfoDTO.ShortPressColorTemp & 65535), actionLowBuffer, 0);
 
                             }
                             else if (KeyFunctionTypeEnumUtil.IsBrightnessXYColorCoordinate(keyFunctionTypeValue))
                             {
-                                NFCDataUtils.ByteToBuffer((byte)(nfcKeyInfoDTO.ShortPressBrightness & 255), array2, 2);
-                                NFCDataUtils.ShortToBufferBigEndian((short)(nfcKeyInfoDTO.ShortPressCoordinateX & 65535), array3, 0);
-                                NFCDataUtils.ShortToBufferBigEndian((short)(nfcKeyInfoDTO.ShortPressCoordinateY & 65535), array3, 2);
+                                NFCDataUtils.ByteToBuffer((byte)(nfcKeyInfoDTO.ShortPressBrightness & 255), actionHighBuffer, 2);
+                                NFCDataUtils.ShortToBufferBigEndian((short)(nfcKeyInfoDTO.ShortPressCoordinateX & 65535), actionLowBuffer, 0);
+                                NFCDataUtils.ShortToBufferBigEndian((short)(nfcKeyInfoDTO.ShortPressCoordinateY & 65535), actionLowBuffer, 2);
                             }
                             else if (KeyFunctionTypeEnumUtil.IsBrightnessRGBWA(keyFunctionTypeValue))
                             {
                                 // RGBWA: red goes to action-high byte 3; green, blue, W and A go
                                 // to action-low bytes 0–3.
-                                NFCDataUtils.ByteToBuffer((byte)(nfcKeyInfoDTO.ShortPressBrightness & 255), array2, 2);
-                                NFCDataUtils.ByteToBuffer((byte)(nfcKeyInfoDTO.ShortPressColorRed & 255), array2, 3);
-                                NFCDataUtils.ByteToBuffer((byte)(nfcKeyInfoDTO.ShortPressColorGreen & 255), array3, 0);
-                                NFCDataUtils.ByteToBuffer((byte)(nfcKeyInfoDTO.ShortPressColorBlue & 255), array3, 1);
-                                NFCDataUtils.ByteToBuffer((byte)(nfcKeyInfoDTO.ShortPressColorW & 255), array3, 2);
-                                NFCDataUtils.ByteToBuffer((byte)(nfcKeyInfoDTO.ShortPressColorA & 255), array3, 3);
+                                NFCDataUtils.ByteToBuffer((byte)(nfcKeyInfoDTO.ShortPressBrightness & 255), actionHighBuffer, 2);
+                                NFCDataUtils.ByteToBuffer((byte)(nfcKeyInfoDTO.ShortPressColorRed & 255), actionHighBuffer, 3);
+                                NFCDataUtils.ByteToBuffer((byte)(nfcKeyInfoDTO.ShortPressColorGreen & 255), actionLowBuffer, 0);
+                                NFCDataUtils.ByteToBuffer((byte)(nfcKeyInfoDTO.ShortPressColorBlue & 255), actionLowBuffer, 1);
+                                NFCDataUtils.ByteToBuffer((byte)(nfcKeyInfoDTO.ShortPressColorW & 255), actionLowBuffer, 2);
+                                NFCDataUtils.ByteToBuffer((byte)(nfcKeyInfoDTO.ShortPressColorA & 255), actionLowBuffer, 3);
                             }
                         }
 
-                        nfcDataItem = new NFCDataItem(num, array2);
+                        nfcDataItem = new NFCDataItem(address, actionHighBuffer);
                         list.Add(nfcDataItem);
-                        num += NFCDataFieldUtils.BLOCK_SIZE.Size;
-                        nfcDataItem = new NFCDataItem(num, array3);
+                        address += NFCDataFieldUtils.BLOCK_SIZE.Size;
+                        nfcDataItem = new NFCDataItem(address, actionLowBuffer);
                         list.Add(nfcDataItem);
-                        num += NFCDataFieldUtils.BLOCK_SIZE.Size;
-                        // The name field is a new zero-filled array, so an absent name writes all
+                        address += NFCDataFieldUtils.BLOCK_SIZE.Size;
+                        // The name field is a new zero-filled buffer, so an absent name writes all
                         // zeros.
-                        array = new byte[NFCDataFieldUtils.SCREEN_KEY_N_KEY_NAME.Size];
+                        buffer = new byte[NFCDataFieldUtils.SCREEN_KEY_N_KEY_NAME.Size];
                         if (nfcKeyInfoDTO != null && StringUtils.IsNotEmpty(nfcKeyInfoDTO.KeyName))
                         {
                             byte[] nameBuffer = NFCDataUtils.GetKeyNameToBuffer(nfcKeyInfoDTO.KeyName);
                             // The encoded name is copied only when strictly shorter than the
                             // field, which leaves at least one zero byte after it. A name that
                             // fills or exceeds the field is dropped, and the field stays zero.
-                            if (nameBuffer != null && nameBuffer.Length < array.Length)
+                            if (nameBuffer != null && nameBuffer.Length < buffer.Length)
                             {
-                                Array.Copy(nameBuffer, 0, array, 0, nameBuffer.Length);
+                                Array.Copy(nameBuffer, 0, buffer, 0, nameBuffer.Length);
                             }
                         }
-                        nfcDataItem = new NFCDataItem(num, array);
+                        nfcDataItem = new NFCDataItem(address, buffer);
                         list.Add(nfcDataItem);
-                        num += NFCDataFieldUtils.SCREEN_KEY_N_KEY_NAME.Size;
+                        address += NFCDataFieldUtils.SCREEN_KEY_N_KEY_NAME.Size;
                     }
                 }
 
@@ -299,18 +299,18 @@ namespace DALINFCTool.Source.Utils
                     // The PS address depends on KeyCount because the block follows the
                     // variable-length key section. The same KeyCount must drive the key loop
                     // above.
-                    num = NFCDataFieldUtils.getScreenKeyDaliPSAddress(dto.KeyCount);
-                    array = NFCDataUtils.BlockBuffer();
-                    NFCDataUtils.IntToBufferBigEndian(dto.PSOpen, array, 0);
-                    nfcDataItem = new NFCDataItem(num, array);
+                    address = NFCDataFieldUtils.getScreenKeyDaliPSAddress(dto.KeyCount);
+                    buffer = NFCDataUtils.BlockBuffer();
+                    NFCDataUtils.IntToBufferBigEndian(dto.PSOpen, buffer, 0);
+                    nfcDataItem = new NFCDataItem(address, buffer);
                     list.Add(nfcDataItem);
                 }
                 // The update block is always added last with value 1, whatever the status map
                 // holds.
-                num = NFCDataFieldUtils.getScreenKeyUpdateAddress(dto.KeyCount);
-                array = NFCDataUtils.BlockBuffer();
-                NFCDataUtils.IntToBufferBigEndian(1, array, 0);
-                nfcDataItem = new NFCDataItem(num, array);
+                address = NFCDataFieldUtils.getScreenKeyUpdateAddress(dto.KeyCount);
+                buffer = NFCDataUtils.BlockBuffer();
+                NFCDataUtils.IntToBufferBigEndian(1, buffer, 0);
+                nfcDataItem = new NFCDataItem(address, buffer);
                 list.Add(nfcDataItem);
             }
 
