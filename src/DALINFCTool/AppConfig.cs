@@ -103,13 +103,13 @@ namespace DALINFCTool
         public bool IsWorkModeMaintenance()
         {
             // 维护模式
-            return appConfigData != null && appConfigData.WorkMode == 0;
+            return appConfigData != null && appConfigData.WorkMode == (int)WorkModeEnum.Maintenance;
         }
 
         public bool IsWorkModeProduction()
         {
             // 生产模式
-            return appConfigData != null && appConfigData.WorkMode == 1;
+            return appConfigData != null && appConfigData.WorkMode == (int)WorkModeEnum.Production;
         }
 
         private void StoreData()
@@ -156,7 +156,7 @@ namespace DALINFCTool
                 appConfigData = new AppConfigModel();
             }
             // 默认维护模式
-            appConfigData.WorkMode = 0;
+            appConfigData.WorkMode = (int)WorkModeEnum.Maintenance;
         }
 
         public string GetDefaultPassword()

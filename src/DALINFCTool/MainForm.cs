@@ -573,11 +573,11 @@ namespace DALINFCTool
             // takes the else branch.
             if (AppConfigManager.Instance.IsWorkModeProduction())
             {
-                AppConfigManager.Instance.UpdateWorkMode(0);
+                AppConfigManager.Instance.UpdateWorkMode((int)WorkModeEnum.Maintenance);
             }
             else
             {
-                AppConfigManager.Instance.UpdateWorkMode(1);
+                AppConfigManager.Instance.UpdateWorkMode((int)WorkModeEnum.Production);
             }
             UpdateWorkModeInfo();
         }
@@ -659,7 +659,7 @@ namespace DALINFCTool
             // ChangeMode dialog, whose confirm handler re-checks the mode before switching.
             if (AppConfigManager.Instance.IsWorkModeProduction())
             {
-                AppConfigManager.Instance.UpdateWorkMode(0);
+                AppConfigManager.Instance.UpdateWorkMode((int)WorkModeEnum.Maintenance);
                 UpdateWorkModeInfo();
             }
             else

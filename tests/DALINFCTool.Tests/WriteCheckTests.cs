@@ -34,7 +34,7 @@ namespace DALINFCTool.Tests
 
         public void Dispose()
         {
-            AppConfigManager.Instance.UpdateWorkMode(0);
+            AppConfigManager.Instance.UpdateWorkMode((int)WorkModeEnum.Maintenance);
             Environment.SetEnvironmentVariable("DALINFC_NFC_SIM", null);
             Directory.Delete(mSimFolder, true);
         }
@@ -63,7 +63,7 @@ namespace DALINFCTool.Tests
         public void AddressAutoAddSkipsNoAddressAfterAFailedBatch()
         {
             // Maintenance mode refuses blank tags, so every batch fails.
-            AppConfigManager.Instance.UpdateWorkMode(0);
+            AppConfigManager.Instance.UpdateWorkMode((int)WorkModeEnum.Maintenance);
             NFCProjectInfoDTO dto = NewProject();
             using (var write = new WriteConfig(dto))
             {
@@ -81,7 +81,7 @@ namespace DALINFCTool.Tests
         public void WriteConfigWritesTheProjectOnEveryTagAndCheckConfigListsThem()
         {
             // An initial write (production mode, init write on) puts the base info on blank tags.
-            AppConfigManager.Instance.UpdateWorkMode(1);
+            AppConfigManager.Instance.UpdateWorkMode((int)WorkModeEnum.Production);
             NFCProjectInfoDTO dto = NewProject();
             using (var write = new WriteConfig(dto))
             {
