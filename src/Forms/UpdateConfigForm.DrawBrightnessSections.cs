@@ -360,7 +360,7 @@ namespace DALINFCTool.Source.Forms
         /// 初始化模式调光界面
         /// </summary>
         /// <param name="dto"></param>
-        private void DerawDimmingModelFlowLayoutPanel(NFCProjectInfoDTO dto)
+        private void DrawDimmingModelFlowLayoutPanel(NFCProjectInfoDTO dto)
         {
             // The stored mode is used directly as the combo index, so the item order must match
             // the mode numbering. A value outside -1 to Items.Count - 1 makes the ComboBox throw

@@ -92,7 +92,7 @@ namespace DALINFCTool.Source.Forms
             DrawButton(dto);
 
             DrawTargetElectricityFlowLayoutPanel(dto);
-            DerawDimmingModelFlowLayoutPanel(dto);
+            DrawDimmingModelFlowLayoutPanel(dto);
             DrawDimmingCurveFlowLayoutPanel(dto);
             DrawTurnoffVoltageFlowLayoutPanel(dto);
             DrawGradientFlowLayoutPanel(dto);

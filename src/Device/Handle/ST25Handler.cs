@@ -302,7 +302,7 @@ namespace DALINFCTool.Source.Device.Handle
                                         break;
                                     }
 
-                                    for (int j = 0; j < 4; j++)
+                                    for (int j = 0; j < NFCDefaultUtils.BLOCK_SIZE; j++)
                                     {
                                         readData[bufferIndex++] = (byte)receiveBuffer[1 + j];
                                     }
@@ -491,7 +491,7 @@ namespace DALINFCTool.Source.Device.Handle
                             break;
                         }
 
-                        for (int j = 0; j < 4; j++)
+                        for (int j = 0; j < NFCDefaultUtils.BLOCK_SIZE; j++)
                         {
                             receiveData[bufferIndex++] = (byte)receiveBuffer[1 + j];
                         }
