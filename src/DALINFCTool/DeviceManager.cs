@@ -48,8 +48,8 @@ namespace DALINFCTool
 
         System.Windows.Forms.Timer mDispatcherTimer;
 
-        private bool mReadDataStop = false;
-
+        // Each ReadBlock and each ReadDataStop starts a new generation; a read loop runs only
+        // while the generation it started in is current.
         private volatile int mReadGeneration = 0;
 
         /// <summary>
@@ -180,18 +180,17 @@ namespace DALINFCTool
         }
 
         /// <summary>
-        /// Only sets a flag. The loop sees it once the current read returns or the current 1000 ms
-        /// sleep ends.
+        /// Only ends the current generation. The loop sees it once the current read returns or the
+        /// current 1000 ms sleep ends.
         /// </summary>
         public void ReadDataStop()
         {
-            mReadDataStop = true;
+            mReadGeneration++;
         }
 
         public void ReadBlock(DeviceReadDataCallback callback)
         {
-            // Reset first, so a stop from an earlier run does not end this one at once.
-            mReadDataStop = false;
+            // A loop still running from an earlier call ends at its next check.
             mReadGeneration++;
             ReadDataHandle(callback);
         }
@@ -211,14 +210,14 @@ namespace DALINFCTool
                 DeviceReadDataModel resultModel = null;
                 do
                 {
-                    if (mReadDataStop || generation != mReadGeneration)
+                    if (generation != mReadGeneration)
                     {
                         break;
                     }
                     // 读取数据
                     resultModel = ReadDataBlock();
                     // A read that completes after a stop is dropped, not delivered.
-                    if (mReadDataStop || generation != mReadGeneration)
+                    if (generation != mReadGeneration)
                     {
                         break;
                     }
@@ -235,13 +234,13 @@ namespace DALINFCTool
                     {
                         LogUtil.Info(TAG, "read data is null");
                     }
-                    if (mReadDataStop || generation != mReadGeneration)
+                    if (generation != mReadGeneration)
                     {
                         break;
                     }
 
                     System.Threading.Thread.Sleep(readDataIntervalTime);
-                } while (!mReadDataStop && generation == mReadGeneration);
+                } while (generation == mReadGeneration);
                 LogUtil.Info(TAG, "ReadDataHandle end ");
             });
         }
