@@ -53,8 +53,12 @@ namespace ST25R3911_Interface
         [DllImport("ST25R3911DISCOComm.dll", EntryPoint = "_checkConnection@4", CallingConvention = CallingConvention.StdCall)]
         public static extern ST25R3911ComError checkConnection(int handle);
 
+        /// <summary>
+        /// Returns a pointer to the error text, to be read with Marshal.PtrToStringAnsi; an array
+        /// cannot be marshalled as a return value.
+        /// </summary>
         [DllImport("ST25R3911DISCOComm.dll", EntryPoint = "_decodeFWError@8", CallingConvention = CallingConvention.StdCall)]
-        public static extern sbyte[] decodeFWError(int handle, ST25R3911ComError e);
+        public static extern System.IntPtr decodeFWError(int handle, ST25R3911ComError e);
 
         [DllImport("ST25R3911DISCOComm.dll", EntryPoint = "_directCommand@12", CallingConvention = CallingConvention.StdCall)]
         public static extern ST25R3911ComError directCommand(int handle, int command, int[] result);

@@ -231,6 +231,16 @@ namespace DALINFCTool.Source.Utils
                         Stream stream = response.GetResponseStream();
                         if (stream != null)
                         {
+                            // 未提供内容长度(如分块传输)时，先读取到流结束
+                            if (bufferSize < 0)
+                            {
+                                MemoryStream memoryStream = new MemoryStream();
+                                stream.CopyTo(memoryStream);
+                                stream.Close();
+                                memoryStream.Position = 0;
+                                bufferSize = (int)memoryStream.Length;
+                                stream = memoryStream;
+                            }
                             byte[] buffer = new byte[bufferSize];
                             int readLength = 0, length;
                             while (readLength < bufferSize && (length = stream.Read(buffer, readLength, bufferSize - readLength)) > 0)

@@ -202,7 +202,7 @@ namespace DALINFCTool.Source.Utils
             int size = (NFCDataFieldUtils.LAMP_BASE_INFO_MAX_ELECTRICITY.Address + NFCDataFieldUtils.LAMP_BASE_INFO_MAX_ELECTRICITY.Size);
             if (buffer.Length < size)
             {
-                return dto;
+                return null;
             }
             // Walks fields in address order, so each field's Address must equal the previous
             // Address plus Size. A gap lands in the else branch and discards the whole result.

@@ -137,11 +137,13 @@ namespace DALINFCTool.Tests
         }
 
         [Fact]
-        public void WrongIdentifierParsesToNull()
+        public void WrongIdentifierOrCutImageParsesToNull()
         {
             byte[] image = Pack(NewProject(18, 0));
-            image[NFCDataFieldUtils.BASE_INFO_IDENTIFIER.Address] ^= 0xFF;
+            // A read that stops inside the base block is no tag of ours.
+            Assert.Null(NFCDataUtils.ParseData(image.Take(NFCDataFieldUtils.LAMP_BASE_INFO_MAX_ELECTRICITY.Address).ToArray()));
 
+            image[NFCDataFieldUtils.BASE_INFO_IDENTIFIER.Address] ^= 0xFF;
             Assert.Null(NFCDataUtils.ParseData(ReadBack(image)));
         }
 

@@ -96,6 +96,31 @@ namespace DALINFCTool.Tests
         }
 
         [Fact]
+        public void UrlContentWithoutLengthIsReadToTheEnd()
+        {
+            int port = FreePort();
+            HttpListener listener = new HttpListener();
+            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+            listener.Start();
+            try
+            {
+                listener.BeginGetContext(result =>
+                {
+                    HttpListenerResponse response = listener.EndGetContext(result).Response;
+                    response.SendChunked = true;
+                    byte[] body = System.Text.Encoding.UTF8.GetBytes("{\"versionName\":\"2.0\"}");
+                    response.OutputStream.Write(body, 0, body.Length);
+                    response.Close();
+                }, null);
+                Assert.Equal("{\"versionName\":\"2.0\"}", HttpUtils.GetUrlContent("http://127.0.0.1:" + port + "/version.json"));
+            }
+            finally
+            {
+                listener.Stop();
+            }
+        }
+
+        [Fact]
         public void WrongMd5EndsInDownloadFailed()
         {
             WithCheckedVersion(NewerVersion(), (status, data) =>
